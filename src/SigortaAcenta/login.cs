@@ -1,0 +1,512 @@
+namespace SigortaAcenta
+{
+    using Microsoft.VisualBasic.PowerPacks;
+    using System;
+    using System.Data;
+    using System.Diagnostics;
+    using System.Drawing;
+    using System.IO;
+    using System.Net;
+    using System.Text;
+    using System.Windows.Forms;
+    using System.Xml;
+
+    public class login : Form
+    {
+        private ortakislem islem = new ortakislem(Application.StartupPath);
+        private Size buyuk = new Size(0x126, 420);
+        private Button btnlogin;
+        private bool ReklamVarmi = false;
+        private bool GuncellemeVarmi = false;
+        private string AdsUrl = "";
+        private string UpdateUrl = "";
+        private System.ComponentModel.IContainer components = null;
+        private Button uyeol;
+        public CheckBox hatirla;
+        private Button sifremiunuttum;
+        public string kn;
+        private Label label1;
+        private Label label2;
+        private Label label3;
+        public TextBox kno;
+        public TextBox kull;
+        public TextBox sifr;
+        public string ku;
+        public string si;
+        private Label label4;
+        private Label label5;
+        private Label label6;
+        private PictureBox pbReklam;
+        private ShapeContainer shapeContainer1;
+        private LineShape lineShape1;
+        private PictureBox pictureBox1;
+        public formana ana;
+        private Label label7;
+        private Timer timer1;
+        private PictureBox pictureBox2;
+
+        public login()
+        {
+            this.InitializeComponent();
+        }
+
+        private void btnlogin_Click(object sender, EventArgs e)
+        {
+            this.kn = this.kno.Text;
+            this.ku = this.kull.Text;
+            this.si = this.sifr.Text;
+            this.btnlogin.Enabled = false;
+            try
+            {
+                if ((!string.IsNullOrEmpty(this.ku) && !string.IsNullOrEmpty(this.kn)) && !string.IsNullOrEmpty(this.si))
+                {
+                    string hata;
+                    DataTable table = this.islem.d_dtable(true, "http://sigorta.novasoft.example/login.php?bayino=" + Uri.EscapeDataString(this.kno.Text) + "&kullaniciadi=" + Uri.EscapeDataString(this.kull.Text) + "&&sifre=" + Uri.EscapeDataString(this.sifr.Text), out hata, "");
+                    if (table.Rows.Count > 0)
+                    {
+                        if (this.islem.ilksatir(table, "aktif") == "1")
+                        {
+                            this.ana = new formana(this)
+                            {
+                                kullaniciadi = this.islem.ilksatir(table, "kullaniciadi"),
+                                bayino = this.islem.ilksatir(table, "bayino"),
+                                sifre = this.islem.ilksatir(table, "sifre"),
+                                kullaniciekle = this.islem.ilksatir(table, "ykullaniciekle"),
+                                Smsgonderme = this.islem.ilksatir(table, "ysmsgonder") == "1"
+                            };
+                            if (!this.ana.Smsgonderme)
+                            {
+                                this.ana.UyariOrjinatorEkleme.Visible = false;
+                                this.ana.UyariSmsGonderemezsin.Visible = false;
+                                this.ana.UyariVarsayilanOrjinator.Visible = false;
+                                this.ana.linkistek.Visible = false;
+                                this.ana.linkorjinatorlerigetir.Visible = false;
+                                this.ana.linkorjinatortalebi.Visible = false;
+                                this.ana.linkYardim.Visible = false;
+                                this.ana.linkYardim2.Visible = false;
+                                this.ana.mesajgonder1.Enabled = false;
+                                this.ana.mesajgonder2.Enabled = false;
+                                this.ana.mesajgonder3.Enabled = false;
+                                this.ana.orginatorTal.Enabled = false;
+                                this.ana.krediode.Enabled = false;
+                                this.ana.odemelerim.Enabled = false;
+                                this.ana.havalebildir.Enabled = false;
+                            }
+                            this.ana.toolMusteriEkle.Enabled = this.islem.ilksatir(table, "ymusteriekle") == "1";
+                            this.ana.btnek1.Enabled = this.islem.ilksatir(table, "yek1") == "1";
+                            this.ana.btnAcentaBilgileriKaydet.Enabled = this.islem.ilksatir(table, "yyacentabilgidegis") == "1";
+                            this.ana.toolKaskoSigorta.Enabled = this.islem.ilksatir(table, "ykasko") == "1";
+                            this.ana.toolDepremSigorta.Enabled = this.islem.ilksatir(table, "ydask") == "1";
+                            this.ana.toolTrafikSigortasi.Enabled = this.islem.ilksatir(table, "ytrafik") == "1";
+                            this.ana.toolBireyselSigorta.Enabled = this.islem.ilksatir(table, "ybireysel") == "1";
+                            this.ana.toolKonutSigorta.Enabled = this.islem.ilksatir(table, "ykonut") == "1";
+                            this.ana.toolMuayene.Enabled = this.islem.ilksatir(table, "ymuayene") == "1";
+                            this.ana.toolKayitDuzenlemeSilmeIslemleri.Enabled = this.islem.ilksatir(table, "duzenle") == "1";
+                            this.ana.kullaniciadsoyad = this.islem.ilksatir(table, "adsoyad");
+                            this.ana.Show();
+                            if (this.hatirla.Checked)
+                            {
+                                this.islem.regyaz("kno", this.kn);
+                                this.islem.regyaz("kull", this.ku);
+                                this.islem.regyaz("sifr", this.si);
+                                this.islem.ayarkaydet(this.hatirla);
+                            }
+                            else
+                            {
+                                this.islem.regyaz("kno", "");
+                                this.islem.regyaz("kull", "");
+                                this.islem.regyaz("sifr", "");
+                                this.islem.ayarkaydet(this.hatirla);
+                            }
+                            this.Hide();
+                        }
+                        else
+                        {
+                            MessageBox.Show("Kullanıcı Aktif Değil", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        }
+                    }
+                    else
+                    {
+                        MessageBox.Show("Kullanıcı Kayıtlı Değil", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    }
+                }
+                else
+                {
+                    MessageBox.Show("Boş Alan Bırakmayın!", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("Kullanıcı bilgileriniz yanlış yada internet bağlantınız yok ", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            this.btnlogin.Enabled = true;
+        }
+
+        private void login_Load(object sender, EventArgs e)
+        {
+            string name = Process.GetCurrentProcess().ProcessName;
+            if (Process.GetProcessesByName(name).Length > 1)
+            {
+                MessageBox.Show("Program Zaten Çalışıyor", "Dikkat", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                Application.Exit();
+                Application.ExitThread();
+            }
+            this.label4.Text = this.label4.Text + Application.ProductVersion;
+            this.Text = "Kullanıcı Girişi";
+            this.islem.ayaral(this.kno);
+            this.islem.ayaral(this.kull);
+            this.islem.ayaral(this.sifr);
+            this.islem.ayaral(this.hatirla);
+            try
+            {
+                DataTable table = this.ReklamVeGuncellemeBilgileriniGetir();
+                if (table != null)
+                {
+                    this.ReklamVarmi = table.Rows[0][0].ToString() == "1";
+                    this.GuncellemeVarmi = table.Rows[0][5].ToString() != Application.ProductVersion;
+                    this.AdsUrl = table.Rows[0][4].ToString();
+                    this.UpdateUrl = table.Rows[0][6].ToString();
+                    if (this.ReklamVarmi)
+                    {
+                        this.pbReklam.Load(table.Rows[0][1].ToString());
+                        this.pbReklam.Click += new EventHandler(this.pbReklam_Click);
+                        this.GuncellemeKontrol();
+                    }
+                    else
+                    {
+                        this.timer1.Enabled = true;
+                        base.Width = 0x124;
+                        this.GuncellemeKontrol();
+                    }
+                }
+                else
+                {
+                    this.timer1.Enabled = true;
+                    base.Width = 0x124;
+                    this.ReklamVarmi = false;
+                    this.GuncellemeVarmi = false;
+                }
+            }
+            catch
+            {
+                this.timer1.Enabled = true;
+                base.Width = 0x124;
+                this.ReklamVarmi = false;
+                this.GuncellemeVarmi = false;
+            }
+            base.Opacity = 100.0;
+        }
+
+        private void GuncellemeKontrol()
+        {
+            if (this.GuncellemeVarmi)
+            {
+                if (MessageBox.Show("Programın Güncel Sürümü Mevcut.\nGüncelleme yapmazsanız bazı şeyler çalışmayabilir.\nİndirmek İstiyor musunuz?", "Güncelleme Var", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    AdresAc(this.UpdateUrl);
+                    System.Threading.Thread.Sleep(0x3e8);
+                    MessageBox.Show("Lütfen indirilen dosyadan programı kurunuz", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    Application.Exit();
+                    Application.ExitThread();
+                }
+            }
+        }
+
+        private DataTable ReklamVeGuncellemeBilgileriniGetir()
+        {
+            string requestUriString = "http://www.novasoft.example/sigorta/ayarlar.php?kulad=YOUR_USER&sifre=YOUR_PASSWORD";
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(requestUriString);
+            request.Method = "GET";
+            WebResponse response = request.GetResponse();
+            StreamReader responseReader = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding("iso-8859-9"));
+            string str2 = responseReader.ReadToEnd();
+            StringReader reader = new StringReader(str2);
+            DataSet set = new DataSet();
+            DataTable table = new DataTable();
+            XmlReaderSettings settings = new XmlReaderSettings();
+            settings.DtdProcessing = DtdProcessing.Prohibit;
+            settings.XmlResolver = null;
+            set.ReadXml(XmlReader.Create(reader, settings));
+            if (set.Tables.Count > 0)
+            {
+                table = set.Tables[0];
+            }
+            else
+            {
+                table = null;
+            }
+            responseReader.Close();
+            response.Close();
+            return table;
+        }
+
+        private void uyeol_Click(object sender, EventArgs e)
+        {
+            kayit kayit = new kayit(this);
+            kayit.ShowDialog();
+        }
+
+        private void sifremiunuttum_Click(object sender, EventArgs e)
+        {
+            sifremunuttum sifremunuttum = new sifremunuttum();
+            sifremunuttum.ShowDialog();
+        }
+
+        private void kno_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == '\r')
+            {
+                this.btnlogin.PerformClick();
+            }
+        }
+
+        private void pbReklam_Click(object sender, EventArgs e)
+        {
+            AdresAc(this.AdsUrl);
+        }
+
+        private static void AdresAc(string adres)
+        {
+            Uri uri;
+            if (Uri.TryCreate(adres, UriKind.Absolute, out uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
+            {
+                Process.Start(uri.AbsoluteUri);
+            }
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            this.CenterToScreen();
+            this.timer1.Enabled = false;
+        }
+
+        private void kapatToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
+        private void pictureBox2_Click(object sender, EventArgs e)
+        {
+            base.Width = 0x124;
+            this.CenterToScreen();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager manager = new System.ComponentModel.ComponentResourceManager(typeof(login));
+            this.kno = new TextBox();
+            this.kull = new TextBox();
+            this.sifr = new TextBox();
+            this.label1 = new Label();
+            this.label2 = new Label();
+            this.label3 = new Label();
+            this.label4 = new Label();
+            this.hatirla = new CheckBox();
+            this.label5 = new Label();
+            this.label6 = new Label();
+            this.shapeContainer1 = new ShapeContainer();
+            this.lineShape1 = new LineShape();
+            this.label7 = new Label();
+            this.timer1 = new Timer(this.components);
+            this.pictureBox2 = new PictureBox();
+            this.pbReklam = new PictureBox();
+            this.sifremiunuttum = new Button();
+            this.pictureBox1 = new PictureBox();
+            this.uyeol = new Button();
+            this.btnlogin = new Button();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox2).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.pbReklam).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
+            base.SuspendLayout();
+            this.kno.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.kno.Location = new Point(130, 0x69);
+            this.kno.Name = "kno";
+            this.kno.Size = new Size(0x8d, 0x1d);
+            this.kno.TabIndex = 0;
+            this.kno.KeyPress += new KeyPressEventHandler(this.kno_KeyPress);
+            this.kull.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.kull.Location = new Point(130, 0x89);
+            this.kull.Name = "kull";
+            this.kull.Size = new Size(0x8d, 0x1d);
+            this.kull.TabIndex = 1;
+            this.kull.KeyPress += new KeyPressEventHandler(this.kno_KeyPress);
+            this.sifr.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.sifr.Location = new Point(130, 0xa9);
+            this.sifr.Name = "sifr";
+            this.sifr.PasswordChar = '*';
+            this.sifr.Size = new Size(0x8d, 0x1d);
+            this.sifr.TabIndex = 2;
+            this.sifr.KeyPress += new KeyPressEventHandler(this.kno_KeyPress);
+            this.label1.AutoSize = true;
+            this.label1.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.label1.Location = new Point(0x13, 0x6d);
+            this.label1.Name = "label1";
+            this.label1.Size = new Size(0x69, 0x10);
+            this.label1.TabIndex = 5;
+            this.label1.Text = "Kullanıcı Kodu";
+            this.label2.AutoSize = true;
+            this.label2.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.label2.Location = new Point(0x13, 0x8d);
+            this.label2.Name = "label2";
+            this.label2.Size = new Size(0x5d, 0x10);
+            this.label2.TabIndex = 6;
+            this.label2.Text = "Kullanıcı Adı";
+            this.label3.AutoSize = true;
+            this.label3.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.label3.Location = new Point(0x13, 0xad);
+            this.label3.Name = "label3";
+            this.label3.Size = new Size(0x28, 0x10);
+            this.label3.TabIndex = 7;
+            this.label3.Text = "Şifre";
+            this.label4.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.label4.Location = new Point(0x12, 70);
+            this.label4.Name = "label4";
+            this.label4.Size = new Size(0x116, 0x18);
+            this.label4.TabIndex = 10;
+            this.label4.Text = "SİGORTA ACENTA PROG V.";
+            this.hatirla.AutoSize = true;
+            this.hatirla.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.hatirla.Location = new Point(0x2f, 0x109);
+            this.hatirla.Name = "hatirla";
+            this.hatirla.Size = new Size(0xc1, 20);
+            this.hatirla.TabIndex = 13;
+            this.hatirla.Text = "Üyelik bilgilerimi Hatırla";
+            this.hatirla.UseVisualStyleBackColor = true;
+            this.label5.AutoSize = true;
+            this.label5.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.label5.ForeColor = Color.DarkRed;
+            this.label5.Location = new Point(100, 0x16);
+            this.label5.Name = "label5";
+            this.label5.Size = new Size(0x4f, 0x18);
+            this.label5.TabIndex = 0x10;
+            this.label5.Text = "NOVA";
+            this.label6.AutoSize = true;
+            this.label6.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.label6.ForeColor = Color.Black;
+            this.label6.Location = new Point(0xb1, 0x16);
+            this.label6.Name = "label6";
+            this.label6.Size = new Size(0x58, 0x18);
+            this.label6.TabIndex = 0x11;
+            this.label6.Text = "YAZILIM";
+            this.shapeContainer1.Location = new Point(0, 0);
+            this.shapeContainer1.Margin = new Padding(0);
+            this.shapeContainer1.Name = "shapeContainer1";
+            this.shapeContainer1.Shapes.AddRange(new Shape[] { this.lineShape1 });
+            this.shapeContainer1.Size = new Size(0x2ea, 0x14d);
+            this.shapeContainer1.TabIndex = 0x13;
+            this.shapeContainer1.TabStop = false;
+            this.lineShape1.Name = "lineShape1";
+            this.lineShape1.X1 = 0x13b;
+            this.lineShape1.X2 = 0x13b;
+            this.lineShape1.Y1 = 0;
+            this.lineShape1.Y2 = 0x14f;
+            this.label7.AutoSize = true;
+            this.label7.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.label7.ForeColor = Color.Black;
+            this.label7.Location = new Point(0x1e5, 7);
+            this.label7.Name = "label7";
+            this.label7.Size = new Size(0x5d, 0x18);
+            this.label7.TabIndex = 20;
+            this.label7.Text = "REKLAM";
+            this.timer1.Interval = 0x19;
+            this.timer1.Tick += new EventHandler(this.timer1_Tick);
+            this.pictureBox2.Cursor = Cursors.Hand;
+            this.pictureBox2.Image = SigortaAcenta.Properties.Resources._1369238966_navigate_left;
+            this.pictureBox2.Location = new Point(710, 3);
+            this.pictureBox2.Name = "pictureBox2";
+            this.pictureBox2.Size = new Size(0x21, 0x1c);
+            this.pictureBox2.SizeMode = PictureBoxSizeMode.StretchImage;
+            this.pictureBox2.TabIndex = 0x15;
+            this.pictureBox2.TabStop = false;
+            this.pictureBox2.Click += new EventHandler(this.pictureBox2_Click);
+            this.pbReklam.Cursor = Cursors.Hand;
+            this.pbReklam.Location = new Point(320, 0x22);
+            this.pbReklam.Name = "pbReklam";
+            this.pbReklam.Size = new Size(0x1a7, 270);
+            this.pbReklam.SizeMode = PictureBoxSizeMode.StretchImage;
+            this.pbReklam.TabIndex = 0x12;
+            this.pbReklam.TabStop = false;
+            this.sifremiunuttum.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.sifremiunuttum.Image = SigortaAcenta.Properties.Resources._1352467384_Car_key;
+            this.sifremiunuttum.Location = new Point(0x8f, 0x126);
+            this.sifremiunuttum.Name = "sifremiunuttum";
+            this.sifremiunuttum.Size = new Size(0x90, 0x20);
+            this.sifremiunuttum.TabIndex = 12;
+            this.sifremiunuttum.Text = "Şifremi Unuttum";
+            this.sifremiunuttum.TextImageRelation = TextImageRelation.ImageBeforeText;
+            this.sifremiunuttum.UseVisualStyleBackColor = true;
+            this.sifremiunuttum.Click += new EventHandler(this.sifremiunuttum_Click);
+            this.pictureBox1.Image = SigortaAcenta.Properties.Resources.ozteklogo;
+            this.pictureBox1.Location = new Point(0x16, 2);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new Size(0x44, 0x3f);
+            this.pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
+            this.pictureBox1.TabIndex = 8;
+            this.pictureBox1.TabStop = false;
+            this.uyeol.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.uyeol.Image = SigortaAcenta.Properties.Resources._1352467459_preferences_desktop_user_password;
+            this.uyeol.Location = new Point(0, 0x126);
+            this.uyeol.Name = "uyeol";
+            this.uyeol.Size = new Size(0x90, 0x20);
+            this.uyeol.TabIndex = 11;
+            this.uyeol.Text = "Üye Ol";
+            this.uyeol.TextImageRelation = TextImageRelation.ImageBeforeText;
+            this.uyeol.UseVisualStyleBackColor = true;
+            this.uyeol.Click += new EventHandler(this.uyeol_Click);
+            this.btnlogin.Font = new Font("Microsoft Sans Serif", 11.25f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.btnlogin.Image = ((Image)manager.GetObject("btnlogin.Image"));
+            this.btnlogin.Location = new Point(0x4f, 0xce);
+            this.btnlogin.Name = "btnlogin";
+            this.btnlogin.Size = new Size(0x81, 0x2b);
+            this.btnlogin.TabIndex = 3;
+            this.btnlogin.Text = "Giriş";
+            this.btnlogin.TextImageRelation = TextImageRelation.ImageBeforeText;
+            this.btnlogin.UseVisualStyleBackColor = true;
+            this.btnlogin.Click += new EventHandler(this.btnlogin_Click);
+            base.AutoScaleDimensions = new SizeF(6f, 13f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            base.ClientSize = new Size(0x2ea, 0x14d);
+            base.Controls.Add(this.pictureBox2);
+            base.Controls.Add(this.label7);
+            base.Controls.Add(this.pbReklam);
+            base.Controls.Add(this.label6);
+            base.Controls.Add(this.label5);
+            base.Controls.Add(this.hatirla);
+            base.Controls.Add(this.label3);
+            base.Controls.Add(this.sifremiunuttum);
+            base.Controls.Add(this.label2);
+            base.Controls.Add(this.label4);
+            base.Controls.Add(this.pictureBox1);
+            base.Controls.Add(this.uyeol);
+            base.Controls.Add(this.label1);
+            base.Controls.Add(this.sifr);
+            base.Controls.Add(this.btnlogin);
+            base.Controls.Add(this.kull);
+            base.Controls.Add(this.kno);
+            base.Controls.Add(this.shapeContainer1);
+            base.FormBorderStyle = FormBorderStyle.FixedSingle;
+            base.Icon = ((Icon)manager.GetObject("$this.Icon"));
+            base.MaximizeBox = false;
+            base.MinimizeBox = false;
+            base.Name = "login";
+            base.Opacity = 0.0;
+            base.StartPosition = FormStartPosition.CenterScreen;
+            base.Load += new EventHandler(this.login_Load);
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox2).EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.pbReklam).EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).EndInit();
+            base.ResumeLayout(false);
+            base.PerformLayout();
+        }
+    }
+}
