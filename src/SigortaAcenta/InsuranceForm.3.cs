@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using MyMsgBox;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using SigortaAcenta.Properties;
@@ -250,12 +249,6 @@ namespace SigortaAcenta
             e.Graphics.DrawString(SummaryTextBox39.Text, font9, Brushes.Black, p39.X + 100 + solmargin, p39.Y - 7 + ustmargin);
         }
 
-        /// <summary>
-        /// Read on every PrintPage call, so a change made by button1_Click applies to the next
-        /// print or preview. Both start at 0, and only button1_Click in this file assigns them.
-        /// </summary>
-        int ustmargin = 0;
-        int solmargin = 0;
         private void button1_Click(object sender, EventArgs e)
         {
             // numericUpDown1 drives the vertical offset and numericUpDown2 the horizontal one.

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.ComponentModel.Design;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
 using Microsoft.Office.Interop.Excel;
 
 namespace SigortaAcenta

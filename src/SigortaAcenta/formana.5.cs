@@ -70,11 +70,6 @@ namespace SigortaAcenta
             }
         }
 
-        private string SqlMetni(string deger)
-        {
-            return deger == null ? null : deger.Replace("'", "''");
-        }
-
         private void btnkullaniciekle_Click(object sender, EventArgs e)
         {
             if (islem.Netvarmi())

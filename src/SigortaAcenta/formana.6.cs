@@ -185,7 +185,7 @@ namespace SigortaAcenta
         }
         private void btnek1_Click(object sender, EventArgs e)
         {
-            ek1 ekform = new ek1();
+            InsuranceForm ekform = new InsuranceForm();
             ekform.Show();
         }
         private void konturguncelle_Click(object sender, EventArgs e)

@@ -7,7 +7,6 @@ using System.Media;
 using System.Dynamic;
 using System.Data;
 
-using OnlineIslemlerTest;
 namespace SigortaAcenta
 {
     public partial class formana : Form
@@ -508,6 +507,8 @@ namespace SigortaAcenta
             }
 
         }
+
+        private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
         {
