@@ -85,6 +85,39 @@ namespace SigortaAcenta
             txkonuteskibitis.Enabled = txkonuteski.Checked;
         }
 
+        /// <summary>
+        /// A chosen row brings back what the list handlers hide: the record tool strip, the
+        /// refresh and report buttons and, on the customer list, the add-policy buttons. Their
+        /// Enabled state stays as the login's rights set it.
+        /// </summary>
+        private void dg_detay_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+                return;
+            toolKayitDuzenlemeSilmeIslemleri.Visible = true;
+            toolBilgileriCek.Visible = true;
+            toolKayitRapor.Visible = true;
+            dg_detay.Size = new System.Drawing.Size(770, 340);
+            if (token == "musteri")
+            {
+                labelUyariMusteriye.Visible = false;
+                toolStripLabel1.Visible = true;
+                toolTrafikSigortasi.Visible = true;
+                toolKaskoSigorta.Visible = true;
+                toolKonutSigorta.Visible = true;
+                toolDepremSigorta.Visible = true;
+                toolBireyselSigorta.Visible = true;
+                toolMuayene.Visible = true;
+            }
+        }
+
+        private void dg_detay_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            dg_detay_CellClick(sender, e);
+            if (e.RowIndex >= 0)
+                toolKayitRapor_Click(sender, e);
+        }
+
         #endregion
 
         #region Kayıt işlemleri (sorun 4: Records)
@@ -107,8 +140,6 @@ namespace SigortaAcenta
         private void toolKonutSigorta_Click(object sender, EventArgs e) { throw new NotImplementedException("Sorun 4: Records"); }
         private void toolBireyselSigorta_Click(object sender, EventArgs e) { throw new NotImplementedException("Sorun 4: Records"); }
         private void toolMuayene_Click(object sender, EventArgs e) { throw new NotImplementedException("Sorun 4: Records"); }
-        private void dg_detay_CellClick(object sender, DataGridViewCellEventArgs e) { throw new NotImplementedException("Sorun 4: Records"); }
-        private void dg_detay_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e) { throw new NotImplementedException("Sorun 4: Records"); }
         private void GitsinmiGitmesinmiDegismeOlayi(object sender, EventArgs e) { throw new NotImplementedException("Sorun 4: Records"); }
 
         #endregion

@@ -23,7 +23,9 @@ INSERT INTO tbl_giris (kullaniciadi, sifre, bayino, aktif, adsoyad, mailadresi, 
 VALUES ('admin', '1234', 1001, '1', 'Mehmet Kaya', 'admin@deneme-sigorta.example', '1',
         '1', '1', '1', '1', '1', '1', '1', '1', '1', '1', '1'),
        ('ayse', '1234', 1001, '1', 'Ayşe Demir', 'ayse@deneme-sigorta.example', '0',
-        '1', '1', '0', '0', '1', '0', '1', '0', '0', '0', '1');
+        '1', '1', '0', '0', '1', '0', '1', '0', '0', '0', '1'),
+       ('veli', '1234', 1001, '0', 'Veli Şahin', 'veli@deneme-sigorta.example', '0',
+        '0', '0', '0', '0', '0', '0', '0', '0', '0', '0', '0');
 
 INSERT INTO tbl_musteri (id, bayino, tcno, ad, soyad, ceptel1, ceptel2, tel1, tel2, dogum_tarih,
                          adres, isyeri_adres, isyeri_fax, isyeri_unvan, hizmetler)
