@@ -5,10 +5,16 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 
-paketler="mono-devel libgdiplus xvfb xauth fonts-dejavu-core mariadb-server curl cups printer-driver-cups-pdf"
+paketler="mono-devel libgdiplus xvfb xauth fonts-dejavu-core mariadb-server curl cups printer-driver-cups-pdf locales"
 if ! dpkg -s $paketler >/dev/null 2>&1; then
     apt-get update -qq
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $paketler >/dev/null
+fi
+
+# The program is Turkish: the C library needs the locale too, or X input fails on Turkish letters.
+if ! locale -a | grep -qi '^tr_TR.utf8$'; then
+    sed -i 's/^# *tr_TR.UTF-8 UTF-8/tr_TR.UTF-8 UTF-8/' /etc/locale.gen
+    locale-gen >/dev/null
 fi
 
 dotnet build -nologo -v q tests/SigortaAcenta.Tests
