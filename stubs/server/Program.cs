@@ -180,18 +180,6 @@ app.MapPost("/kullanicibilgi.php", async (HttpContext c) =>
         + string.Join("<br>", satirlar));
 });
 
-app.MapPost("/orjinatorapi.php", async (HttpContext c) =>
-{
-    XElement x;
-    try { x = XElement.Parse(await Yuk(c.Request)); }
-    catch (Exception e) { return Metin("HATA: " + e.Message); }
-    string Al(string ad) => ((string)x.Element(ad) ?? "").Trim();
-    if (Al("islem") != "liste")
-        return Metin("HATA: islem desteklenmiyor: " + Al("islem"));
-    return Xml(await Calistir(
-        "SELECT o.id, o.ad, o.durum FROM stub_orjinator o WHERE o.bayino = @b AND EXISTS" +
-        " (SELECT 1 FROM tbl_giris g WHERE g.bayino = @b AND g.kullaniciadi = @k AND g.sifre = @s) ORDER BY o.id",
-        ("@b", Al("bayikodu")), ("@k", Al("kullanici")), ("@s", Al("sifre"))));
-});
+app.MapPanel();
 
 app.Run();

@@ -40,3 +40,13 @@ CREATE TABLE stub_ayarlar (
 ) DEFAULT CHARSET = utf8mb4;
 
 INSERT INTO stub_ayarlar (reklam, versiyon) VALUES ('0', '1.0.0.0');
+
+-- Messages the panel was given (recorded instead of sent).
+CREATE TABLE stub_sms (
+    id       INT AUTO_INCREMENT PRIMARY KEY,
+    bayino   INT          NOT NULL,
+    gonderen VARCHAR(11)  NOT NULL,
+    tel      VARCHAR(20)  NOT NULL,
+    mesaj    TEXT         NOT NULL,
+    tarih    DATETIME     NOT NULL DEFAULT CURRENT_TIMESTAMP
+) DEFAULT CHARSET = utf8mb4;
