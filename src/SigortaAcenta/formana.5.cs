@@ -417,7 +417,8 @@ namespace SigortaAcenta
         }
         private void listemusteriler_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            if (cmbGunuSec.SelectedIndex > 0)
+            // Mono enters a row added by Rows.Add(values) before the values are in it.
+            if (cmbGunuSec.SelectedIndex > 0 && listemusteriler.Rows[e.RowIndex].Cells[0].Value != null)
             {
                 StringBuilder sb = new StringBuilder(islem.ilksatir(DT_bayi, "teklif"));
                 sb.Replace("|musteriad|", listemusteriler.Rows[e.RowIndex].Cells[0].Value.ToString());

@@ -86,8 +86,10 @@ app.MapGet("/smsicincekici.php", async (HttpContext c) =>
     var a = await Alanlar(c.Request);
     if (!int.TryParse(a["gun"], out var gun))
         return Xml(Gdata("HATA: gun bir sayi olmali"));
-    return Xml(await Calistir(SmsIcinCekici,
-        ("@b", a["bayino"]), ("@k", a["kullaniciadi"]), ("@s", a["sifre"]), ("@gun", gun)));
+    var t = await Calistir(SmsIcinCekici,
+        ("@b", a["bayino"]), ("@k", a["kullaniciadi"]), ("@s", a["sifre"]), ("@gun", gun));
+    // No policy ends that day: a data set with no table, which the program lists as "YOK".
+    return t.Rows.Count == 0 ? Metin("<NewDataSet />") : Xml(t);
 });
 
 app.Map("/uyeol.php", async (HttpContext c) =>
