@@ -24,6 +24,9 @@ pgrep -x cupsd >/dev/null || service cups start >/dev/null
 lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -o printer-is-shared=false 2>/dev/null
 lpadmin -d PDF
 
+# The Excel export saves to the user's desktop folder.
+mkdir -p "$HOME/Desktop"
+
 # Only the program and the tests go through the stand-in; package restores above do not.
 export http_proxy=http://127.0.0.1:18080 HTTP_PROXY=http://127.0.0.1:18080
 export LANG=tr_TR.UTF-8 MONO_IOMAP=all DOTNET_CLI_UI_LANGUAGE=en

@@ -47,12 +47,11 @@ namespace SigortaAcenta
 
         private static readonly CultureInfo trKultur = CultureInfo.GetCultureInfo("tr-TR");
 
-        // Amounts are tr-TR texts ("4500,00"); a DECIMAL column gives "4500.00".
+        // Amounts come from DECIMAL columns ("4500.00").
         internal static decimal Tutar(object deger)
         {
-            string metin = deger.ToString();
             decimal d;
-            decimal.TryParse(metin, NumberStyles.Number, metin.Contains(",") ? trKultur : CultureInfo.InvariantCulture, out d);
+            decimal.TryParse(deger.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out d);
             return d;
         }
 

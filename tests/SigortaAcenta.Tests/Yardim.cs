@@ -56,6 +56,11 @@ namespace SigortaAcenta.Tests
                         bool hayir = sira.Count > 0 && sira.Peek() is DialogResult && (DialogResult)sira.Dequeue() == DialogResult.No;
                         Alan<Button[]>(f, "buttons")[hayir ? 1 : 0].PerformClick();
                     }
+                    else if (f is PrintPreviewDialog && f.Visible)
+                    {
+                        mesajlar.Add("önizleme");
+                        f.Close();
+                    }
                     else if (f.GetType() == typeof(Form) && f.AcceptButton != null)
                     {
                         foreach (Control c in f.Controls)
