@@ -182,8 +182,6 @@ namespace SigortaAcenta
             KONUT_ID = -1;
             BIREYSEL_ID = -1;
             MUAYENE_ID = -1;
-            // sifirla gives "Kaydet" back to every save button but the DASK one.
-            btndasktamam.Text = "Kaydet";
         }
 
         /// <summary>

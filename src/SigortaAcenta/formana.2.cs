@@ -25,7 +25,7 @@ namespace SigortaAcenta
         {
             kaskokaydet.Text = "Kaydet";
             trafiktamam.Text = "Kaydet";
-            daskekle.Text = "Kaydet";
+            btndasktamam.Text = "Kaydet";
             bireyseltamam.Text = "Kaydet";
             konutkaydet.Text = "Kaydet";
             muayeneTamam.Text = "Kaydet";

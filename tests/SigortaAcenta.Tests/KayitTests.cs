@@ -80,6 +80,7 @@ namespace SigortaAcenta.Tests
                     Alan<NumericUpDown>(ana, tur.Tutar).Value = 3500;
                     Assert.Contains("Kayıt Başarılı Bir Şekilde Güncellendi", Kutular(() => Cagir(ana, tur.Kaydet, ana, EventArgs.Empty)));
                     Assert.Equal("3500.00", Sorgu(sorgu, anahtar).Rows[0][tur.ToplamKolonu]);
+                    Assert.Equal("Kaydet", Alan<Button>(ana, tur.Kaydet.Replace("_Click", "")).Text);
 
                     Cagir(ana, tur.Liste, ana, EventArgs.Empty);
                     Sec(ana, tur.Kolon, anahtar);

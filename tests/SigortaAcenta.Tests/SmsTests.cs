@@ -161,8 +161,13 @@ namespace SigortaAcenta.Tests
             using (formana ana = SmsSayfasi("orginatorTal_Click"))
             {
                 var liste = Alan<DataGridView>(ana, "dgvOrjinator");
+                var varsayilan = Alan<ComboBox>(ana, "cmbVarsayilanOrjinator");
+                varsayilan.SelectedIndex = -1;
+                varsayilan.Text = "";
+                Kutular(() => Cagir(ana, "btnAcentaBilgileriKaydet_Click", ana, EventArgs.Empty));
                 Alan<Timer>(ana, "veriCekAc").Enabled = false;
-                Cagir(ana, "btnorjigetir_Click", ana, EventArgs.Empty);
+                Assert.Equal(new[] { "Varsayılan Orjinatör Kayıtı Yapılmıştır." }, Kutular(() => Cagir(ana, "btnorjigetir_Click", ana, EventArgs.Empty)));
+                Assert.Equal("DENEMESIG", Sorgu("SELECT orginator FROM tbl_bayi WHERE bayino = 1001").Rows[0][0]);
                 Assert.Equal("DENEMESIG", liste.Rows[0].Cells[1].Value);
                 Assert.Equal("Onayli", liste.Rows[0].Cells[2].Value);
 
