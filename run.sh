@@ -21,6 +21,7 @@ dotnet build -nologo -v q tests/SigortaAcenta.Tests
 bash stubs/start.sh
 # A PDF printer, so that printing and print preview have a printer to lay pages out for.
 pgrep -x cupsd >/dev/null || service cups start >/dev/null
+for _ in $(seq 30); do lpstat -r >/dev/null 2>&1 && break; sleep 0.5; done
 lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -o printer-is-shared=false 2>/dev/null
 lpadmin -d PDF
 
