@@ -46,6 +46,7 @@ namespace SigortaAcenta
 
         private void txkaskopolicebitis_ValueChanged(object sender, EventArgs e)
         {
+            // Nothing follows from the end date: the start date sets it.
         }
 
         private void txdaskpolicebaslangici_ValueChanged(object sender, EventArgs e)
@@ -70,6 +71,7 @@ namespace SigortaAcenta
 
         private void muayeneBitis_ValueChanged(object sender, EventArgs e)
         {
+            // Nothing follows from the end date: the start date and the period set it.
         }
 
         private void r1_CheckedChanged(object sender, EventArgs e)
