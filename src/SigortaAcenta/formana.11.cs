@@ -379,91 +379,76 @@ namespace SigortaAcenta
             ListeyiGoster();
         }
 
-        private static bool Bosmu(params string[] alanlar)
+        /// <summary>
+        /// The page's customer and required fields: "Boş Alan Bırakmayın!" when one is missing.
+        /// </summary>
+        private static bool Eksik(Label etiket, out int musterino, params string[] alanlar)
         {
+            bool eksik = !int.TryParse(etiket.Text, out musterino);
             foreach (string alan in alanlar)
-                if (alan.Trim() == "")
-                    return true;
-            return false;
+                eksik |= alan.Trim() == "";
+            if (eksik)
+                MessageBox.Show("Boş Alan Bırakmayın!", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            return eksik;
         }
 
-        private static bool MusteriNo(Label etiket, out int musterino)
+        /// <summary>
+        /// Writes the policy of list liste (a new one when id is -1), then refreshes that list.
+        /// </summary>
+        private void PoliceyiKaydet(string liste, int id, int musterino, string[] kolonlar, object[] degerler, string musteriad, string sigortatur, NumericUpDown tutar)
         {
-            return int.TryParse(etiket.Text, out musterino);
+            if (PoliceyiYaz(ListeTablosu(liste), id, musterino, kolonlar, degerler))
+            {
+                ListeyiCek(liste);
+                KayitTamam(id == -1, musteriad, sigortatur, TutarYazi(tutar));
+            }
         }
 
         private void kaskokaydet_Click(object sender, EventArgs e)
         {
             int musterino;
-            if (!MusteriNo(sigortamustno, out musterino) || Bosmu(txkaskoplaka.Text, txkaskopoliceno.Text))
-            {
-                MessageBox.Show("Boş Alan Bırakmayın!", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            if (Eksik(sigortamustno, out musterino, txkaskoplaka.Text, txkaskopoliceno.Text))
                 return;
-            }
             string[] kolonlar = { "plaka", "marka", "model", "police_no", "police_sirketi", "police_baslangic_tarihi", "police_bitis_tarihi",
                 "ruhsat_belge_no", "ruhsat_bilgileri", "police_toplam", "odenennakit", "odenenkredikarti", "komisyon" };
             object[] degerler = { txkaskoplaka.Text, txkaskomarka.Text, txkaskomodel.Text, txkaskopoliceno.Text, txkaskopolicesirketi.Text,
                 TarihYazi(txkaskopolicebaslangic), TarihYazi(txkaskopolicebitis), txkaskoruhsatno.Text, txkaskoruhsatbilgileri.Text,
                 TutarYazi(txkaskopolicetutar), TutarYazi(txkaskonakit), TutarYazi(txkaskokredi), TutarYazi(txkaskokomisyon) };
-            bool yeni = KASKO_ID == -1;
-            if (PoliceyiYaz("tbl_kasko", KASKO_ID, musterino, kolonlar, degerler))
-            {
-                kaskocek(true);
-                KayitTamam(yeni, sigortaMusteriad.Text, "Kasko", TutarYazi(txkaskopolicetutar));
-            }
+            PoliceyiKaydet("kasko", KASKO_ID, musterino, kolonlar, degerler, sigortaMusteriad.Text, "Kasko", txkaskopolicetutar);
         }
 
         private void trafiktamam_Click(object sender, EventArgs e)
         {
             int musterino;
-            if (!MusteriNo(trafikmusterino, out musterino) || Bosmu(txtrafikplaka.Text, txtrafikpoliceno.Text))
-            {
-                MessageBox.Show("Boş Alan Bırakmayın!", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            if (Eksik(trafikmusterino, out musterino, txtrafikplaka.Text, txtrafikpoliceno.Text))
                 return;
-            }
             string[] kolonlar = { "plaka", "marka", "model", "police_no", "police_sirketi", "police_baslangic_tarihi", "police_bitis_tarihi",
                 "ruhsat_belge_no", "ruhsat_bilgileri", "police_toplam", "odenennakit", "odenenkredikarti", "komisyon" };
             object[] degerler = { txtrafikplaka.Text, txtrafikmarka.Text, txtrafikmodel.Text, txtrafikpoliceno.Text, txtrafikpolicesirket.Text,
                 TarihYazi(txtrafikpolicebaslangic), TarihYazi(txtrafikpolicebitis), txtrafikruhsatno.Text, txtrafikdigerbilgiler.Text,
                 TutarYazi(txtrafikpolicetutar), TutarYazi(txtrafiknakit), TutarYazi(txtrafikkredi), TutarYazi(txtrafikkomisyon) };
-            bool yeni = TRAFIK_ID == -1;
-            if (PoliceyiYaz("tbl_trafik", TRAFIK_ID, musterino, kolonlar, degerler))
-            {
-                trafikcek(true);
-                KayitTamam(yeni, trafikmusteriad.Text, "Trafik", TutarYazi(txtrafikpolicetutar));
-            }
+            PoliceyiKaydet("trafik", TRAFIK_ID, musterino, kolonlar, degerler, trafikmusteriad.Text, "Trafik", txtrafikpolicetutar);
         }
 
         private void btndasktamam_Click(object sender, EventArgs e)
         {
             int musterino;
-            if (!MusteriNo(daskmusterino, out musterino) || Bosmu(txdaskadres.Text, txdaskpoliceno.Text))
-            {
-                MessageBox.Show("Boş Alan Bırakmayın!", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            if (Eksik(daskmusterino, out musterino, txdaskadres.Text, txdaskpoliceno.Text))
                 return;
-            }
             string[] kolonlar = { "adresi", "konut_tipi", "metrekare", "deger", "policeno", "policesirket", "policebaslangic", "policebitis",
                 "eskipolicesirket", "eskipolicebaslangic", "digerbilgiler", "policetoplam", "odenennakit", "odenenkredikarti", "komisyon" };
             object[] degerler = { txdaskadres.Text, txdaskevtip.Text, (int)txdaskmetrekare.Value, txtahminideger.Value, txdaskpoliceno.Text,
                 txdaskpolicesirketi.Text, TarihYazi(txdaskpolicebaslangici), TarihYazi(txdaskpolicebitis),
                 cheskidask.Checked ? txeskipolicesirket.Text : "", cheskidask.Checked ? TarihYazi(txdaskeskibitis) : null, txdaskdiger.Text,
                 TutarYazi(txdaskpolicetutar), TutarYazi(txdasknakit), TutarYazi(txdaskkredi), TutarYazi(txdaskkomisyon) };
-            bool yeni = DASK_ID == -1;
-            if (PoliceyiYaz("tbl_dask", DASK_ID, musterino, kolonlar, degerler))
-            {
-                daskcek(true);
-                KayitTamam(yeni, daskmusteriad.Text, "DASK", TutarYazi(txdaskpolicetutar));
-            }
+            PoliceyiKaydet("dask", DASK_ID, musterino, kolonlar, degerler, daskmusteriad.Text, "DASK", txdaskpolicetutar);
         }
 
         private void konutkaydet_Click(object sender, EventArgs e)
         {
             int musterino;
-            if (!MusteriNo(konutmusterino, out musterino) || Bosmu(txkonutadres.Text, txkonutpoliceno.Text))
-            {
-                MessageBox.Show("Boş Alan Bırakmayın!", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            if (Eksik(konutmusterino, out musterino, txkonutadres.Text, txkonutpoliceno.Text))
                 return;
-            }
             string[] kolonlar = { "adresi", "konut_tipi", "metrekare", "deger", "ada", "pasta", "parsel", "kat", "kapino", "policeno", "policesirket",
                 "policebaslangic", "policebitis", "eskipolicesirket", "eskipolicebaslangic", "policetoplam", "odenennakit", "odenenkredikarti", "komisyon" };
             object[] degerler = { txkonutadres.Text, txkonuttip.Text, (int)txkonutmetrekare.Value, txkonutdeger.Value, txkonutada.Text, txkonutpasta.Text,
@@ -471,50 +456,29 @@ namespace SigortaAcenta
                 TarihYazi(txkonutpolicebaslangic), TarihYazi(txkonutpolicebitis),
                 txkonuteski.Checked ? txkonutpoliceeskisirket.Text : "", txkonuteski.Checked ? TarihYazi(txkonuteskibitis) : null,
                 TutarYazi(txkonutpolicetutar), TutarYazi(txkonutnakit), TutarYazi(txkonutkredi), TutarYazi(txkonutkomisyon) };
-            bool yeni = KONUT_ID == -1;
-            if (PoliceyiYaz("tbl_konut", KONUT_ID, musterino, kolonlar, degerler))
-            {
-                konutcek(true);
-                KayitTamam(yeni, konutmusteriad.Text, "Konut", TutarYazi(txkonutpolicetutar));
-            }
+            PoliceyiKaydet("konut", KONUT_ID, musterino, kolonlar, degerler, konutmusteriad.Text, "Konut", txkonutpolicetutar);
         }
 
         private void bireyseltamam_Click(object sender, EventArgs e)
         {
             int musterino;
-            if (!MusteriNo(bireyselmusterino, out musterino) || Bosmu(txbireyselpoliceno.Text))
-            {
-                MessageBox.Show("Boş Alan Bırakmayın!", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            if (Eksik(bireyselmusterino, out musterino, txbireyselpoliceno.Text))
                 return;
-            }
             string[] kolonlar = { "sigortatur", "policeno", "sirket", "baslangic", "bitis", "tutar", "odenennakit", "odenenkredikarti", "komisyon" };
             object[] degerler = { txbireyselislemturu.Text, txbireyselpoliceno.Text, txbireyselsirket.Text, TarihYazi(txbireyselbaslangic), TarihYazi(txbireyselbitis),
                 TutarYazi(txbireyseltutar), TutarYazi(txbireyselnakit), TutarYazi(txbireyselkredi), TutarYazi(txbireyselkomisyon) };
-            bool yeni = BIREYSEL_ID == -1;
-            if (PoliceyiYaz("tbl_bireysel", BIREYSEL_ID, musterino, kolonlar, degerler))
-            {
-                bireyselcek(true);
-                KayitTamam(yeni, bireyselmusteriad.Text, txbireyselislemturu.Text, TutarYazi(txbireyseltutar));
-            }
+            PoliceyiKaydet("bireysel", BIREYSEL_ID, musterino, kolonlar, degerler, bireyselmusteriad.Text, txbireyselislemturu.Text, txbireyseltutar);
         }
 
         private void muayeneTamam_Click(object sender, EventArgs e)
         {
             int musterino;
-            if (!MusteriNo(muayeneMusteriNo, out musterino) || Bosmu(muayenePlaka.Text))
-            {
-                MessageBox.Show("Boş Alan Bırakmayın!", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            if (Eksik(muayeneMusteriNo, out musterino, muayenePlaka.Text))
                 return;
-            }
             string[] kolonlar = { "plaka", "marka", "model", "baslangic", "bitis", "tutar", "odenennakit", "odenenkredikarti", "komisyon" };
             object[] degerler = { muayenePlaka.Text, muayeneMarka.Text, muayeneModel.Text, TarihYazi(muayeneBaslangic), TarihYazi(muayeneBitis),
                 TutarYazi(txmuayenetutar), TutarYazi(txmuayenenakit), TutarYazi(txmuayenekredi), TutarYazi(txmuayenekomisyon) };
-            bool yeni = MUAYENE_ID == -1;
-            if (PoliceyiYaz("tbl_muayene", MUAYENE_ID, musterino, kolonlar, degerler))
-            {
-                muayenecek(true);
-                KayitTamam(yeni, muayeneMusteriAdSoyad.Text, "Muayene", TutarYazi(txmuayenetutar));
-            }
+            PoliceyiKaydet("muayene", MUAYENE_ID, musterino, kolonlar, degerler, muayeneMusteriAdSoyad.Text, "Muayene", txmuayenetutar);
         }
 
         private void kaskoiptal_Click(object sender, EventArgs e)
