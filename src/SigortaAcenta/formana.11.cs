@@ -49,6 +49,11 @@ namespace SigortaAcenta
             // Nothing follows from the end date: the start date sets it.
         }
 
+        private void txtrafikpolicebaslangic_ValueChanged(object sender, EventArgs e)
+        {
+            txtrafikpolicebitis.Value = txtrafikpolicebaslangic.Value.AddYears(1);
+        }
+
         private void txdaskpolicebaslangici_ValueChanged(object sender, EventArgs e)
         {
             txdaskpolicebitis.Value = txdaskpolicebaslangici.Value.AddYears(1);

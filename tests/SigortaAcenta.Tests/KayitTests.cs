@@ -12,17 +12,18 @@ namespace SigortaAcenta.Tests
     public class KayitTests
     {
         // A policy kind: its list, add button, the fields its page needs, its amount boxes,
-        // save button, table and the columns that identify the policy and hold its total.
+        // save button, table and the columns that identify the policy and hold its total;
+        // for trafik also its start picker and the column of the end date it sets.
         class Tur
         {
-            public string Liste, Ekle, Kaydet, Tablo, Kolon, ToplamKolonu, Tutar, Nakit, Kredi;
+            public string Liste, Ekle, Kaydet, Tablo, Kolon, ToplamKolonu, Tutar, Nakit, Kredi, Baslangic, BitisKolonu;
             public string[] Alanlar;
         }
 
         static readonly Tur[] Turler =
         {
             new Tur { Liste = "sg_kasko_Click", Ekle = "toolKaskoSigorta_Click", Alanlar = new[] { "txkaskoplaka", "txkaskopoliceno" }, Tutar = "txkaskopolicetutar", Nakit = "txkaskonakit", Kredi = "txkaskokredi", Kaydet = "kaskokaydet_Click", Tablo = "tbl_kasko", Kolon = "police_no", ToplamKolonu = "police_toplam" },
-            new Tur { Liste = "sg_trafik_Click", Ekle = "toolTrafikSigortasi_Click", Alanlar = new[] { "txtrafikplaka", "txtrafikpoliceno" }, Tutar = "txtrafikpolicetutar", Nakit = "txtrafiknakit", Kredi = "txtrafikkredi", Kaydet = "trafiktamam_Click", Tablo = "tbl_trafik", Kolon = "police_no", ToplamKolonu = "police_toplam" },
+            new Tur { Liste = "sg_trafik_Click", Ekle = "toolTrafikSigortasi_Click", Alanlar = new[] { "txtrafikplaka", "txtrafikpoliceno" }, Tutar = "txtrafikpolicetutar", Nakit = "txtrafiknakit", Kredi = "txtrafikkredi", Kaydet = "trafiktamam_Click", Tablo = "tbl_trafik", Kolon = "police_no", ToplamKolonu = "police_toplam", Baslangic = "txtrafikpolicebaslangic", BitisKolonu = "police_bitis_tarihi" },
             new Tur { Liste = "sg_dask_Click", Ekle = "toolDepremSigorta_Click", Alanlar = new[] { "txdaskadres", "txdaskpoliceno" }, Tutar = "txdaskpolicetutar", Nakit = "txdasknakit", Kredi = "txdaskkredi", Kaydet = "btndasktamam_Click", Tablo = "tbl_dask", Kolon = "policeno", ToplamKolonu = "policetoplam" },
             new Tur { Liste = "sg_konut_Click", Ekle = "toolKonutSigorta_Click", Alanlar = new[] { "txkonutadres", "txkonutpoliceno" }, Tutar = "txkonutpolicetutar", Nakit = "txkonutnakit", Kredi = "txkonutkredi", Kaydet = "konutkaydet_Click", Tablo = "tbl_konut", Kolon = "policeno", ToplamKolonu = "policetoplam" },
             new Tur { Liste = "sg_bireysel_Click", Ekle = "toolBireyselSigorta_Click", Alanlar = new[] { "txbireyselpoliceno" }, Tutar = "txbireyseltutar", Nakit = "txbireyselnakit", Kredi = "txbireyselkredi", Kaydet = "bireyseltamam_Click", Tablo = "tbl_bireysel", Kolon = "policeno", ToplamKolonu = "tutar" },
@@ -67,10 +68,15 @@ namespace SigortaAcenta.Tests
                     Alan<NumericUpDown>(ana, tur.Tutar).Value = 3000;
                     Alan<NumericUpDown>(ana, tur.Nakit).Value = 1000;
                     Alan<NumericUpDown>(ana, tur.Kredi).Value = 500;
+                    DateTime baslangic = DateTime.Today.AddDays(3);
+                    if (tur.Baslangic != null)
+                        Alan<DateTimePicker>(ana, tur.Baslangic).Value = baslangic;
                     Assert.Contains("Kayıt Başarılı Bir Şekilde Eklendi", Kutular(() => Cagir(ana, tur.Kaydet, ana, EventArgs.Empty)));
                     string sorgu = "SELECT * FROM " + tur.Tablo + " WHERE " + tur.Kolon + " = @p0";
                     DataRow kayit = Sorgu(sorgu, anahtar).Rows.Cast<DataRow>().Single();
                     Assert.Equal(new object[] { "5", "3000.00", "1000.00", "500.00" }, new[] { kayit["musterino"], kayit[tur.ToplamKolonu], kayit["odenennakit"], kayit["odenenkredikarti"] });
+                    if (tur.BitisKolonu != null)
+                        Assert.Equal(baslangic.AddYears(1).ToString("yyyy-MM-dd"), kayit[tur.BitisKolonu]);
 
                     Cagir(ana, tur.Liste, ana, EventArgs.Empty);
                     Sec(ana, tur.Kolon, anahtar);
