@@ -140,16 +140,10 @@ namespace SigortaAcenta
         #region Kayıt işlemleri
 
         private const string KomutAdresi = "http://sigorta.agency-server.example/komut.php";
-        // Amounts are DECIMAL columns: written and read back as "4500.00".
+        // Amounts are DECIMAL columns: written as "4500.00", read back by sigortaRapor.Tutar.
         private static string TutarYazi(NumericUpDown kutu)
         {
             return kutu.Value.ToString("0.00", CultureInfo.InvariantCulture);
-        }
-
-        private static decimal TutarOku(string metin)
-        {
-            decimal tutar;
-            return decimal.TryParse(metin, NumberStyles.Number, CultureInfo.InvariantCulture, out tutar) ? tutar : 0;
         }
 
         private static string TarihYazi(DateTimePicker tarih)
@@ -526,10 +520,10 @@ namespace SigortaAcenta
         /// </summary>
         private void TutarlariDoldur(NumericUpDown toplam, NumericUpDown nakit, NumericUpDown kredi, NumericUpDown komisyon, string toplamKolonu)
         {
-            toplam.Value = TutarOku(Hucre(toplamKolonu));
-            nakit.Value = TutarOku(Hucre("odenennakit"));
-            kredi.Value = TutarOku(Hucre("odenenkredikarti"));
-            komisyon.Value = TutarOku(Hucre("komisyon"));
+            toplam.Value = sigortaRapor.Tutar(Hucre(toplamKolonu));
+            nakit.Value = sigortaRapor.Tutar(Hucre("odenennakit"));
+            kredi.Value = sigortaRapor.Tutar(Hucre("odenenkredikarti"));
+            komisyon.Value = sigortaRapor.Tutar(Hucre("komisyon"));
         }
 
         private void PoliceMusterisi(Label musterino, Label musteriad)
@@ -603,8 +597,8 @@ namespace SigortaAcenta
                     PoliceMusterisi(daskmusterino, daskmusteriad);
                     txdaskadres.Text = Hucre("adresi");
                     ComboSec(txdaskevtip, Hucre("konut_tipi"));
-                    txdaskmetrekare.Value = TutarOku(Hucre("metrekare"));
-                    txtahminideger.Value = TutarOku(Hucre("deger"));
+                    txdaskmetrekare.Value = sigortaRapor.Tutar(Hucre("metrekare"));
+                    txtahminideger.Value = sigortaRapor.Tutar(Hucre("deger"));
                     ComboSec(txdaskpolicesirketi, Hucre("policesirket"));
                     txdaskpoliceno.Text = Hucre("policeno");
                     txdaskpolicebaslangici.Value = TarihOku(Hucre("policebaslangic"));
@@ -623,8 +617,8 @@ namespace SigortaAcenta
                     PoliceMusterisi(konutmusterino, konutmusteriad);
                     txkonutadres.Text = Hucre("adresi");
                     ComboSec(txkonuttip, Hucre("konut_tipi"));
-                    txkonutmetrekare.Value = TutarOku(Hucre("metrekare"));
-                    txkonutdeger.Value = TutarOku(Hucre("deger"));
+                    txkonutmetrekare.Value = sigortaRapor.Tutar(Hucre("metrekare"));
+                    txkonutdeger.Value = sigortaRapor.Tutar(Hucre("deger"));
                     txkonutada.Text = Hucre("ada");
                     txkonutpasta.Text = Hucre("pasta");
                     txkonutparsel.Text = Hucre("parsel");

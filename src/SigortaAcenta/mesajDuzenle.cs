@@ -83,7 +83,7 @@ namespace SigortaAcenta
 
         }
 
-        public string MesajDuzenleyici(string Mesaj)
+        public static string MesajDuzenleyici(string Mesaj)
         {
             StringBuilder mesaj = new StringBuilder(Mesaj);
             // Replaces each Turkish letter with its plain Latin form in place, so the length never

@@ -565,32 +565,12 @@ namespace SigortaAcenta
         }
 
         /// <summary>
-        /// The same rule as mesajDuzenle.MesajDuzenleyici: ş ı ç ğ (and capitals) become their
-        /// Latin letters in place; ö, ü, Ö, Ü pass through.
+        /// The rule of mesajDuzenle.MesajDuzenleyici: ş ı ç ğ (and capitals) become their Latin
+        /// letters in place; ö, ü, Ö, Ü pass through.
         /// </summary>
         public string MesajDuzenleyici(string Mesaj)
         {
-            StringBuilder mesaj = new StringBuilder(Mesaj);
-            for (int i = 0; i < mesaj.Length; i++)
-            {
-                if (mesaj[i] == 'ş')
-                    mesaj[i] = 's';
-                else if (mesaj[i] == 'Ş')
-                    mesaj[i] = 'S';
-                else if (mesaj[i] == 'ı')
-                    mesaj[i] = 'i';
-                else if (mesaj[i] == 'İ')
-                    mesaj[i] = 'I';
-                else if (mesaj[i] == 'ç')
-                    mesaj[i] = 'c';
-                else if (mesaj[i] == 'Ç')
-                    mesaj[i] = 'C';
-                else if (mesaj[i] == 'ğ')
-                    mesaj[i] = 'g';
-                else if (mesaj[i] == 'Ğ')
-                    mesaj[i] = 'G';
-            }
-            return mesaj.ToString();
+            return mesajDuzenle.MesajDuzenleyici(Mesaj);
         }
 
         /// <summary>
