@@ -497,6 +497,7 @@ namespace SigortaAcenta
             e.Graphics.DrawString(DetailTextBox99.Text, myFont, Brushes.Black, d101p.X + solmargin, d101p.Y + ustmargin);
             e.Graphics.DrawString(DetailTextBox100.Text, myFont, Brushes.Black, d101p2.X + solmargin, d101p2.Y + ustmargin);
             e.Graphics.DrawString(DetailTextBox101.Text, myFont, Brushes.Black, d101p3.X + solmargin, d101p3.Y + ustmargin);
+            myFont.Dispose();
         }
 
         /// <summary>

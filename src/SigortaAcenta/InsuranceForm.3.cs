@@ -335,9 +335,9 @@ namespace SigortaAcenta
             {
                 printDocument1.Print();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Hata ile Karşılaşıldı.:" + ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -350,9 +350,9 @@ namespace SigortaAcenta
                 printPreviewDialog1.Document = printDocument1;
                 printPreviewDialog1.ShowDialog();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Hata ile Karşılaşıldı.:" + ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -362,9 +362,9 @@ namespace SigortaAcenta
             {
                 printDocument2.Print();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Hata ile Karşılaşıldı.:" + ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -385,9 +385,9 @@ namespace SigortaAcenta
 
                 printPreviewDialog1.ShowDialog();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show("Hata ile Karşılaşıldı.:" + ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

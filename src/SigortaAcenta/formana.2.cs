@@ -358,13 +358,14 @@ namespace SigortaAcenta
         {
 
         }
+        // Runs on workerBaslangic's thread: the two loads that fill controls run on the form's.
         public void baslangic()
         {
             try
             {
                 if (veriCekAc.Enabled == false)
                 {
-                    sirketbilgilericek(true);
+                    Invoke((MethodInvoker)(() => sirketbilgilericek(true)));
                     kaskocek(true);
                     daskcek(true);
                     trafikcek(true);
@@ -372,12 +373,13 @@ namespace SigortaAcenta
                     bireyselcek(true);
                     muayenecek(true);
                     mustericek(true);
-                    bayibilgilericek(true);
+                    Invoke((MethodInvoker)(() => bayibilgilericek(true)));
                 }
             }
             catch (Exception x)
             {
-                sirketbilgilericek(true);
+                MessageBox.Show("Hata İle Karşılaşıldı. Programda Bazı İşlemler Çalışmayabilir. \n\n\n" + x.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Invoke((MethodInvoker)(() => sirketbilgilericek(true)));
                 kaskocek(true);
                 daskcek(true);
                 trafikcek(true);
@@ -385,8 +387,7 @@ namespace SigortaAcenta
                 bireyselcek(true);
                 muayenecek(true);
                 mustericek(true);
-                bayibilgilericek(true);
-                MessageBox.Show("Hata İle Karşılaşıldı. Programda Bazı İşlemler Çalışmayabilir. \n\n\n" + x.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Invoke((MethodInvoker)(() => bayibilgilericek(true)));
             }
         }
 
@@ -460,11 +461,6 @@ namespace SigortaAcenta
         }
         #endregion
         #endregion
-        private static string sqlKacis(object deger)
-        {
-            return deger == null ? "" : deger.ToString().Replace("'", "''");
-        }
-
         private void workerBireysel_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             kullanicilariiste();
@@ -483,8 +479,8 @@ namespace SigortaAcenta
                         cmbVarsayilanOrjinator.Items.AddRange(u.orginatorler);
                         if (orj == "" && u.orginatorler[0] != "YOK")
                         {
-                            string komut_ = string.Format("UPDATE tbl_bayi SET orginator='{0}' where id='{1}' and bayino='{2}';", sqlKacis(u.orginatorler[0]), sqlKacis(islem.ilksatir(DT_bayi, "id")), sqlKacis(bayino));
-                            int kome = islem.KomutCalistimi("http://sigorta.lorrario.example/komut.php", komut_);
+                            string komut_ = "UPDATE tbl_bayi SET orginator=@p0 where id=@p1 and bayino=@p2;";
+                            int kome = islem.KomutCalistimi("http://sigorta.lorrario.example/komut.php", komut_, u.orginatorler[0], islem.ilksatir(DT_bayi, "id"), bayino);
                             if (kome == 1)
                             {
                                 MessageBox.Show("Orjinatör Kayıtı Tamamlandı. Programı lütfen tekrardan başlatın.", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -704,6 +700,7 @@ namespace SigortaAcenta
             sizee = e.Graphics.MeasureString(textInfo, textfont);
             int X = 0 + bunaGore + 10, Y = 15;
             e.Graphics.DrawString(textInfo, textfont, Brushes.White, X, Y);
+            textfont.Dispose();
         }
 
         #endregion

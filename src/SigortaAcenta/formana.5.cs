@@ -8,6 +8,7 @@ using Microsoft.VisualBasic;
 using System.Data.SqlClient;
 using System.IO;
 using System.Net;
+using System.Security;
 using System.Xml;
 
 namespace SigortaAcenta
@@ -81,12 +82,12 @@ namespace SigortaAcenta
                     foreach (DataRow drw in DT_kullanicilar.Rows) 
                     { if (drw["kullaniciadi"].ToString().Trim() == kullanici) { kulvar = true; } }
                     
-                    string qry = String.Format("INSERT INTO tbl_giris (kullaniciadi, sifre, bayino) VALUES ('{0}', '{1}', '{2}')", SqlMetni(kullanici), "SIFREYIDEGISTIRINIZ", bayino);
+                    string qry = "INSERT INTO tbl_giris (kullaniciadi, sifre, bayino) VALUES (@p0, @p1, @p2)";
                     string hata;
 
                     if (!kulvar)
                     {
-                        var storeddados = islem.d_dtable(true, "http://sigorta.agency-server.example/komut.php", out hata, qry);
+                        var storeddados = islem.d_dtable("http://sigorta.agency-server.example/komut.php", out hata, qry, kullanici, "SIFREYIDEGISTIRINIZ", bayino);
                         if (islem.ilksatir(storeddados, "gdata") == "OK")
                         {
                             MessageBox.Show("Yen Kullanıcınız eklendi.\nŞimdi Yönetim haklarını ve Şifresini değiştirin ve Aktif edin.", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -115,7 +116,7 @@ namespace SigortaAcenta
                     {
                         var kullanici = DT_kullanicilar.Rows[seciliid]["kullaniciadi"].ToString();
                         var id = DT_kullanicilar.Rows[seciliid]["id"].ToString();
-                        var imgUrlString = "http://sigorta.agency-server.example/adminsifre.php?id=" + id + "&bayino=" + bayino + "&kulad=" + kullanici + "&sifre=" + sifresi.Text;
+                        var imgUrlString = "http://sigorta.agency-server.example/adminsifre.php?id=" + id + "&bayino=" + bayino + "&kulad=" + Uri.EscapeDataString(kullanici) + "&sifre=" + Uri.EscapeDataString(sifresi.Text);
                         HttpWebRequest request = (HttpWebRequest)WebRequest.Create(imgUrlString);
                         request.Method = "GET";
                         WebResponse wr = request.GetResponse();
@@ -140,10 +141,10 @@ namespace SigortaAcenta
 
                     else
                     {
-                        string qry = "Update tbl_giris set sifre='{0}', ymusteriekle='{1}',ysmsgonder='{2}',yyacentabilgidegis='{3}', yek1='{4}',ykasko='{5}',ydask='{6}',ytrafik='{7}',ybireysel='{8}',ykonut='{9}',ykullaniciekle='{10}',adsoyad='{11}',mailadresi='{12}',aktif='{13}',duzenle='{16}',ymuayene='{17}' where id='{14}' and bayino='{15}'";
-                        var qry2 = String.Format(qry, SqlMetni(sifresi.Text), islem.kontrolver(ymusteriekle.Checked), islem.kontrolver(ysmsgonder.Checked), islem.kontrolver(yacentabilgidegis.Checked), islem.kontrolver(yek1.Checked), islem.kontrolver(ykasko.Checked), islem.kontrolver(ydask.Checked), islem.kontrolver(ytrafik.Checked), islem.kontrolver(ybireysel.Checked), islem.kontrolver(ykonut.Checked), islem.kontrolver(ykullaniciekle.Checked), SqlMetni(isim.Text), SqlMetni(mailadresi.Text), islem.kontrolver(kull_aktif.Checked), DT_kullanicilar.Rows[seciliid]["id"].ToString(), bayino, islem.kontrolver(duz1.Checked), islem.kontrolver(ymuayene.Checked));
+                        string qry = "Update tbl_giris set sifre=@p0, ymusteriekle=@p1,ysmsgonder=@p2,yyacentabilgidegis=@p3, yek1=@p4,ykasko=@p5,ydask=@p6,ytrafik=@p7,ybireysel=@p8,ykonut=@p9,ykullaniciekle=@p10,adsoyad=@p11,mailadresi=@p12,aktif=@p13,duzenle=@p16,ymuayene=@p17 where id=@p14 and bayino=@p15";
+                        var degerler = new object[] { sifresi.Text, islem.kontrolver(ymusteriekle.Checked), islem.kontrolver(ysmsgonder.Checked), islem.kontrolver(yacentabilgidegis.Checked), islem.kontrolver(yek1.Checked), islem.kontrolver(ykasko.Checked), islem.kontrolver(ydask.Checked), islem.kontrolver(ytrafik.Checked), islem.kontrolver(ybireysel.Checked), islem.kontrolver(ykonut.Checked), islem.kontrolver(ykullaniciekle.Checked), isim.Text, mailadresi.Text, islem.kontrolver(kull_aktif.Checked), DT_kullanicilar.Rows[seciliid]["id"].ToString(), bayino, islem.kontrolver(duz1.Checked), islem.kontrolver(ymuayene.Checked) };
                         string hata;
-                        var storeddados = islem.d_dtable(true, "http://sigorta.agency-server.example/komut.php", out hata, qry2);
+                        var storeddados = islem.d_dtable("http://sigorta.agency-server.example/komut.php", out hata, qry, degerler);
 
                         if (islem.ilksatir(storeddados, "gdata") == "OK")
                         {
@@ -169,11 +170,11 @@ namespace SigortaAcenta
             if (islem.Netvarmi())
             {
                 int seciliid = dg_kullanicilar.CurrentCell.RowIndex;
-                var qry = " Delete from tbl_giris where id= '" + DT_kullanicilar.Rows[seciliid]["id"].ToString() + "' and bayino='" + bayino + "'";
+                var qry = " Delete from tbl_giris where id= @p0 and bayino=@p1";
                 if (MessageBox.Show(k_adi.Text + " Kullanıcıyı silmeyi onaylıyormusunuz?", "Silme Onayı", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     string hata;
-                    var storeddados = islem.d_dtable(true, "http://sigorta.agency-server.example/komut.php", out hata, qry);
+                    var storeddados = islem.d_dtable("http://sigorta.agency-server.example/komut.php", out hata, qry, DT_kullanicilar.Rows[seciliid]["id"].ToString(), bayino);
                     if (islem.ilksatir(storeddados, "gdata") == "OK")
                     {
                         MessageBox.Show(k_adi.Text + " Silindi", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -201,11 +202,11 @@ namespace SigortaAcenta
             if (orginator != "")
             {
                 String Data = "", Dmesaj = "";
-                Data += "data=<sms><kno>" + kno + "</kno><kulad>" + login + "</kulad> <sifre>" + pass + "</sifre> <gonderen>" + orginator + "</gonderen> <telmesajlar> ";
+                Data += "data=<sms><kno>" + kno + "</kno><kulad>" + SecurityElement.Escape(login) + "</kulad> <sifre>" + SecurityElement.Escape(pass) + "</sifre> <gonderen>" + SecurityElement.Escape(orginator) + "</gonderen> <telmesajlar> ";
                 StringBuilder sb = new StringBuilder(Mesaj_bakiye);
                 sb.Replace("|musteriad|", _MusteriAd).Replace("|acenta|", _acenta).Replace("|sigortatur|", _sigortaTur).Replace("|tutar|", _tutar);
                 var numara = telefon.Replace("(", "").Replace(")", "").Replace("-", "").Replace(" ", "");
-                Data += string.Format("<telmesaj><tel>{0}</tel><mesaj>{1}</mesaj></telmesaj>", numara, islem.MesajDuzenleyici(sb.ToString()));
+                Data += string.Format("<telmesaj><tel>{0}</tel><mesaj>{1}</mesaj></telmesaj>", numara, SecurityElement.Escape(islem.MesajDuzenleyici(sb.ToString())));
                 Data += "</telmesajlar> ";
                 Data += "<tur>kisa</tur> ";
                 Data += "</sms>";
@@ -255,7 +256,7 @@ namespace SigortaAcenta
             if (orginator2.SelectedIndex >= 0)
             {
                 String Data = "", Dmesaj = "";
-                Data += "data=<sms><kno>" + kno + "</kno><kulad>" + login + "</kulad> <sifre>" + pass + "</sifre> <gonderen>" + orginator2.Text + "</gonderen> <telmesajlar> ";
+                Data += "data=<sms><kno>" + kno + "</kno><kulad>" + SecurityElement.Escape(login) + "</kulad> <sifre>" + SecurityElement.Escape(pass) + "</sifre> <gonderen>" + SecurityElement.Escape(orginator2.Text) + "</gonderen> <telmesajlar> ";
                 int i = 0;
                 if (TumMusterilere == true)
                 {
@@ -266,7 +267,7 @@ namespace SigortaAcenta
                             StringBuilder sb = new StringBuilder(mesajMusteriye.Text);
                             i += 1;
                             sb.Replace("[ad]", listemusteriler.Rows[a].Cells[1].Value.ToString());
-                            Data += string.Format("<telmesaj><tel>{0}</tel><mesaj>{1}</mesaj></telmesaj>", listemusteriler.Rows[a].Cells[2].Value.ToString().Replace(" ", ""), islem.MesajDuzenleyici(sb.ToString()));
+                            Data += string.Format("<telmesaj><tel>{0}</tel><mesaj>{1}</mesaj></telmesaj>", listemusteriler.Rows[a].Cells[2].Value.ToString().Replace(" ", ""), SecurityElement.Escape(islem.MesajDuzenleyici(sb.ToString())));
                        }
 
                     }
@@ -274,7 +275,7 @@ namespace SigortaAcenta
                 else
                 {
                     i = 1;
-                    Data += string.Format("<telmesaj><tel>{0}</tel><mesaj>{1}</mesaj></telmesaj>", listemusteriler["ceptel", listemusteriler.CurrentCell.RowIndex].Value.ToString().Replace(" ", ""), islem.MesajDuzenleyici(mesajMusteriye.Text));
+                    Data += string.Format("<telmesaj><tel>{0}</tel><mesaj>{1}</mesaj></telmesaj>", listemusteriler["ceptel", listemusteriler.CurrentCell.RowIndex].Value.ToString().Replace(" ", ""), SecurityElement.Escape(islem.MesajDuzenleyici(mesajMusteriye.Text)));
                 }
                 Data += "</telmesajlar> ";
                 Data += "<tur>kisa</tur> ";
@@ -450,7 +451,7 @@ namespace SigortaAcenta
         {
             String login = DT_kullanicilar.Rows[0]["kullaniciadi"].ToString();
             String pass = DT_kullanicilar.Rows[0]["sifre"].ToString();
-            var imgUrlString = "http://www.agency-server.example/sigorta/smsicincekici.php?bayino=" + bayino + "&kullaniciadi=" + login + "&sifre=" + pass + "&gun=" + Gun;
+            var imgUrlString = "http://www.agency-server.example/sigorta/smsicincekici.php?bayino=" + bayino + "&kullaniciadi=" + Uri.EscapeDataString(login) + "&sifre=" + Uri.EscapeDataString(pass) + "&gun=" + Gun;
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(imgUrlString);
             request.Method = "GET";
             WebResponse wr = request.GetResponse();

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Security;
 using System.Text;
 using System.Windows.Forms;
 using System.Security.Cryptography;
@@ -24,8 +25,8 @@ namespace SigortaAcenta
                 mesaj = "";
                 
 
-                 mesaj = "data=<sms><kno>" + kullanici_kodu_sms + "</kno><kulad>" + kullanici_adi_sms + "</kulad> <sifre>" + kullanici_sifre + "</sifre> <gonderen>" + orginator2.Text + "</gonderen> <telmesajlar> ";
-                 mesaj = mesaj + string.Format("<telmesaj><tel>{0}</tel><mesaj>{1}</mesaj></telmesaj>", mtbCepTelTekSms.Text.Replace("(", "").Replace(")", "").Replace("-", "").Replace(" ", ""), islem.MesajDuzenleyici(mesajTekSms.Text));
+                 mesaj = "data=<sms><kno>" + kullanici_kodu_sms + "</kno><kulad>" + SecurityElement.Escape(kullanici_adi_sms) + "</kulad> <sifre>" + SecurityElement.Escape(kullanici_sifre) + "</sifre> <gonderen>" + SecurityElement.Escape(orginator2.Text) + "</gonderen> <telmesajlar> ";
+                 mesaj = mesaj + string.Format("<telmesaj><tel>{0}</tel><mesaj>{1}</mesaj></telmesaj>", mtbCepTelTekSms.Text.Replace("(", "").Replace(")", "").Replace("-", "").Replace(" ", ""), SecurityElement.Escape(islem.MesajDuzenleyici(mesajTekSms.Text)));
                  mesaj = mesaj + "</telmesajlar> ";
                  mesaj = mesaj + "<tur>kisa</tur> ";
                  mesaj = mesaj + "</sms>";
@@ -82,8 +83,8 @@ namespace SigortaAcenta
                 mesaj = "";
 
 
-                mesaj = "data=<sms><kno>" + kullanici_kodu_sms + "</kno><kulad>" + kullanici_adi_sms + "</kulad> <sifre>" + kullanici_sifre + "</sifre> <gonderen>" + orginator2.Text + "</gonderen> <telmesajlar> ";
-                string metin=  islem.MesajDuzenleyici(mesajTopluSms.Text);              
+                mesaj = "data=<sms><kno>" + kullanici_kodu_sms + "</kno><kulad>" + SecurityElement.Escape(kullanici_adi_sms) + "</kulad> <sifre>" + SecurityElement.Escape(kullanici_sifre) + "</sifre> <gonderen>" + SecurityElement.Escape(orginator2.Text) + "</gonderen> <telmesajlar> ";
+                string metin=  SecurityElement.Escape(islem.MesajDuzenleyici(mesajTopluSms.Text));              
                 string[] numaralar = rtbNumaralar.Text.Split("\n".ToCharArray());
                 string nokontrol;
                 
@@ -93,7 +94,7 @@ namespace SigortaAcenta
                     if (islem.numaravalidmi(no,out nokontrol))
                     {
                         numarasayisi++;
-                        mesaj = mesaj + string.Format("<telmesaj><tel>{0}</tel><mesaj>" + metin + "</mesaj></telmesaj>", nokontrol);
+                        mesaj = mesaj + string.Format("<telmesaj><tel>{0}</tel><mesaj>{1}</mesaj></telmesaj>", nokontrol, metin);
                     }
                 }
                 mesaj = mesaj + "</telmesajlar> ";
@@ -197,7 +198,7 @@ namespace SigortaAcenta
         {
             string data;
             string html;
-            data = islem.Post("http://www.ozteksms.example/panel/kullanicibilgi.php?kul_ad=" + DT_kullanicilar.Rows[0]["kullaniciadi"].ToString() + "&sifre=" + DT_kullanicilar.Rows[0]["sifre"].ToString(),"");
+            data = islem.Post("http://www.ozteksms.example/panel/kullanicibilgi.php?kul_ad=" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["kullaniciadi"].ToString()) + "&sifre=" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["sifre"].ToString()),"");
 
             html = data.ToString().Replace("<head>", "");
             html = html.Replace("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=iso-8859-9\" />", "");
@@ -205,6 +206,11 @@ namespace SigortaAcenta
             html = html.Replace("<br>", "æ").Trim();
 
             string[] text = html.Split('æ');
+            if (text.Length < 10)
+            {
+                MessageBox.Show("Bakiye Bilgisi Alınamadı", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             string konturuncesi = text[9].Split('=')[1].Replace("TL", "");
             tkalankontur2.Text = konturuncesi+" TL";
             acentabilgi_kalankontur.Text = tkalankontur2.Text;
@@ -233,12 +239,6 @@ namespace SigortaAcenta
            
         }
 
-        private static string SqlKacis(string deger)
-        {
-            if (deger == null) return "";
-            return deger.Replace("\\", "\\\\").Replace("'", "''");
-        }
-
          private void btnistekGonder_Click(object sender, EventArgs e)
         {
             int istekberidemi=0;
@@ -263,8 +263,8 @@ namespace SigortaAcenta
                        try
                        {
                            hataBilgisi = "";
-                           string sorgu = string.Format("INSERT INTO tbl_istek (bayino, konu, istek_mesaj) VALUES ( '{0}', '{1}', '{2}')", SqlKacis(bayino), SqlKacis(cmbIstekKonusu.Text), SqlKacis(txtIstekMesaji.Text));
-                           silTable = islem.d_dtable(true, "http://sigorta.oztekyazilim.example/komut.php", out hataBilgisi, sorgu);
+                           string sorgu = "INSERT INTO tbl_istek (bayino, konu, istek_mesaj) VALUES ( @p0, @p1, @p2)";
+                           silTable = islem.d_dtable("http://sigorta.oztekyazilim.example/komut.php", out hataBilgisi, sorgu, bayino, cmbIstekKonusu.Text, txtIstekMesaji.Text);
                            if (islem.ilksatir(silTable, "gdata") == "OK")
                            {
                                EpostaGonder();

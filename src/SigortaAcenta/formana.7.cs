@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Globalization;
 
 namespace SigortaAcenta
 {
@@ -135,34 +136,29 @@ namespace SigortaAcenta
                         row1[13] = row["police_toplam"].ToString();
                         dataSet.Rows.Add(row1);
                         no++;
-                        toplamNakit += Convert.ToDouble(row["odenennakit"]);
-                        toplamKredi += Convert.ToDouble(row["odenenkredikarti"]);
-                        toplamBorc += Convert.ToDouble(row["borc"]);
-                        toplam += Convert.ToDouble(row["police_toplam"].ToString());
+                        toplamNakit += Convert.ToDouble(row["odenennakit"], CultureInfo.InvariantCulture);
+                        toplamKredi += Convert.ToDouble(row["odenenkredikarti"], CultureInfo.InvariantCulture);
+                        toplamBorc += Convert.ToDouble(row["borc"], CultureInfo.InvariantCulture);
+                        toplam += Convert.ToDouble(row["police_toplam"].ToString(), CultureInfo.InvariantCulture);
                     }
                     // The totals row leaves its leading cells empty. The "TOPLAM :" label goes in
                     // the cell just left of the first amount column, so the sums line up under
                     // NAKIT, KKARTI, BORC and TUTAR.
                     var row2 = dataSet.NewRow();
                     row2[9] = "TOPLAM :";
-                    // The sum's default ToString text is split before its last two characters with
-                    // a point inserted, so a sum printed as 12345 becomes "123.45". A sum of zero
-                    // or less is written as the fixed text "0.00".
+                    // Each sum is written with two decimals after a point, as the amounts come
+                    // ("4500.00"). A sum of zero or less is written as the fixed text "0.00".
                     row2[10] = toplamNakit > 0
-                        ? toplamNakit.ToString().Substring(0, toplamNakit.ToString().Length - 2) + "." +
-                          toplamNakit.ToString().Substring(toplamNakit.ToString().Length - 2, 2)
+                        ? toplamNakit.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[11] = toplamKredi > 0
-                        ? toplamKredi.ToString().Substring(0, toplamKredi.ToString().Length - 2) + "." +
-                          toplamKredi.ToString().Substring(toplamKredi.ToString().Length - 2, 2)
+                        ? toplamKredi.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[12] = toplamBorc > 0
-                        ? toplamBorc.ToString().Substring(0, toplamBorc.ToString().Length - 2) + "." +
-                          toplamBorc.ToString().Substring(toplamBorc.ToString().Length - 2, 2)
+                        ? toplamBorc.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[13] = toplam > 0
-                        ? toplam.ToString().Substring(0, toplam.ToString().Length - 2) + "." +
-                          toplam.ToString().Substring(toplam.ToString().Length - 2, 2)
+                        ? toplam.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     dataSet.Rows.Add(row2);
                 }
@@ -217,28 +213,24 @@ namespace SigortaAcenta
                         row1[13] = row["police_toplam"].ToString();
                         dataSet.Rows.Add(row1);
                         no++;
-                        toplamNakit += Convert.ToDouble(row["odenennakit"]);
-                        toplamKredi += Convert.ToDouble(row["odenenkredikarti"]);
-                        toplamBorc += Convert.ToDouble(row["borc"]);
-                        toplam += Convert.ToDouble(row["police_toplam"].ToString());
+                        toplamNakit += Convert.ToDouble(row["odenennakit"], CultureInfo.InvariantCulture);
+                        toplamKredi += Convert.ToDouble(row["odenenkredikarti"], CultureInfo.InvariantCulture);
+                        toplamBorc += Convert.ToDouble(row["borc"], CultureInfo.InvariantCulture);
+                        toplam += Convert.ToDouble(row["police_toplam"].ToString(), CultureInfo.InvariantCulture);
                     }
                     var row2 = dataSet.NewRow();
                     row2[9] = "TOPLAM :";
                     row2[10] = toplamNakit > 0
-                        ? toplamNakit.ToString().Substring(0, toplamNakit.ToString().Length - 2) + "." +
-                          toplamNakit.ToString().Substring(toplamNakit.ToString().Length - 2, 2)
+                        ? toplamNakit.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[11] = toplamKredi > 0
-                        ? toplamKredi.ToString().Substring(0, toplamKredi.ToString().Length - 2) + "." +
-                          toplamKredi.ToString().Substring(toplamKredi.ToString().Length - 2, 2)
+                        ? toplamKredi.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[12] = toplamBorc > 0
-                        ? toplamBorc.ToString().Substring(0, toplamBorc.ToString().Length - 2) + "." +
-                          toplamBorc.ToString().Substring(toplamBorc.ToString().Length - 2, 2)
+                        ? toplamBorc.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[13] = toplam > 0
-                        ? toplam.ToString().Substring(0, toplam.ToString().Length - 2) + "." +
-                          toplam.ToString().Substring(toplam.ToString().Length - 2, 2)
+                        ? toplam.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     dataSet.Rows.Add(row2);
                 }
@@ -295,28 +287,24 @@ namespace SigortaAcenta
                         row1[13] = row["policetoplam"].ToString();
                         dataSet.Rows.Add(row1);
                         no++;
-                        toplamNakit += Convert.ToDouble(row["odenennakit"]);
-                        toplamKredi += Convert.ToDouble(row["odenenkredikarti"]);
-                        toplamBorc += Convert.ToDouble(row["borc"]);
-                        toplam += Convert.ToDouble(row["policetoplam"].ToString());
+                        toplamNakit += Convert.ToDouble(row["odenennakit"], CultureInfo.InvariantCulture);
+                        toplamKredi += Convert.ToDouble(row["odenenkredikarti"], CultureInfo.InvariantCulture);
+                        toplamBorc += Convert.ToDouble(row["borc"], CultureInfo.InvariantCulture);
+                        toplam += Convert.ToDouble(row["policetoplam"].ToString(), CultureInfo.InvariantCulture);
                     }
                     var row2 = dataSet.NewRow();
                     row2[9] = "TOPLAM :";
                     row2[10] = toplamNakit > 0
-                        ? toplamNakit.ToString().Substring(0, toplamNakit.ToString().Length - 2) + "." +
-                          toplamNakit.ToString().Substring(toplamNakit.ToString().Length - 2, 2)
+                        ? toplamNakit.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[11] = toplamKredi > 0
-                        ? toplamKredi.ToString().Substring(0, toplamKredi.ToString().Length - 2) + "." +
-                          toplamKredi.ToString().Substring(toplamKredi.ToString().Length - 2, 2)
+                        ? toplamKredi.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[12] = toplamBorc > 0
-                        ? toplamBorc.ToString().Substring(0, toplamBorc.ToString().Length - 2) + "." +
-                          toplamBorc.ToString().Substring(toplamBorc.ToString().Length - 2, 2)
+                        ? toplamBorc.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[13] = toplam > 0
-                        ? toplam.ToString().Substring(0, toplam.ToString().Length - 2) + "." +
-                          toplam.ToString().Substring(toplam.ToString().Length - 2, 2)
+                        ? toplam.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     dataSet.Rows.Add(row2);
                 }
@@ -370,28 +358,24 @@ namespace SigortaAcenta
                         row1[13] = row["policetoplam"].ToString();
                         dataSet.Rows.Add(row1);
                         no++;
-                        toplamNakit += Convert.ToDouble(row["odenennakit"]);
-                        toplamKredi += Convert.ToDouble(row["odenenkredikarti"]);
-                        toplamBorc += Convert.ToDouble(row["borc"]);
-                        toplam += Convert.ToDouble(row["policetoplam"].ToString());
+                        toplamNakit += Convert.ToDouble(row["odenennakit"], CultureInfo.InvariantCulture);
+                        toplamKredi += Convert.ToDouble(row["odenenkredikarti"], CultureInfo.InvariantCulture);
+                        toplamBorc += Convert.ToDouble(row["borc"], CultureInfo.InvariantCulture);
+                        toplam += Convert.ToDouble(row["policetoplam"].ToString(), CultureInfo.InvariantCulture);
                     }
                     var row2 = dataSet.NewRow();
                     row2[9] = "TOPLAM :";
                     row2[10] = toplamNakit > 0
-                        ? toplamNakit.ToString().Substring(0, toplamNakit.ToString().Length - 2) + "." +
-                          toplamNakit.ToString().Substring(toplamNakit.ToString().Length - 2, 2)
+                        ? toplamNakit.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[11] = toplamKredi > 0
-                        ? toplamKredi.ToString().Substring(0, toplamKredi.ToString().Length - 2) + "." +
-                          toplamKredi.ToString().Substring(toplamKredi.ToString().Length - 2, 2)
+                        ? toplamKredi.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[12] = toplamBorc > 0
-                        ? toplamBorc.ToString().Substring(0, toplamBorc.ToString().Length - 2) + "." +
-                          toplamBorc.ToString().Substring(toplamBorc.ToString().Length - 2, 2)
+                        ? toplamBorc.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[13] = toplam > 0
-                        ? toplam.ToString().Substring(0, toplam.ToString().Length - 2) + "." +
-                          toplam.ToString().Substring(toplam.ToString().Length - 2, 2)
+                        ? toplam.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     dataSet.Rows.Add(row2);
                 }
@@ -440,28 +424,24 @@ namespace SigortaAcenta
                         row1[11] = row["tutar"].ToString();
                         dataSet.Rows.Add(row1);
                         no++;
-                        toplamNakit += Convert.ToDouble(row["odenennakit"]);
-                        toplamKredi += Convert.ToDouble(row["odenenkredikarti"]);
-                        toplamBorc += Convert.ToDouble(row["borc"]);
-                        toplam += Convert.ToDouble(row["tutar"].ToString());
+                        toplamNakit += Convert.ToDouble(row["odenennakit"], CultureInfo.InvariantCulture);
+                        toplamKredi += Convert.ToDouble(row["odenenkredikarti"], CultureInfo.InvariantCulture);
+                        toplamBorc += Convert.ToDouble(row["borc"], CultureInfo.InvariantCulture);
+                        toplam += Convert.ToDouble(row["tutar"].ToString(), CultureInfo.InvariantCulture);
                     }
                     var row2 = dataSet.NewRow();
                     row2[7] = "TOPLAM :";
                     row2[8] = toplamNakit > 0
-                        ? toplamNakit.ToString().Substring(0, toplamNakit.ToString().Length - 2) + "." +
-                          toplamNakit.ToString().Substring(toplamNakit.ToString().Length - 2, 2)
+                        ? toplamNakit.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[9] = toplamKredi > 0
-                        ? toplamKredi.ToString().Substring(0, toplamKredi.ToString().Length - 2) + "." +
-                          toplamKredi.ToString().Substring(toplamKredi.ToString().Length - 2, 2)
+                        ? toplamKredi.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[10] = toplamBorc > 0
-                        ? toplamBorc.ToString().Substring(0, toplamBorc.ToString().Length - 2) + "." +
-                          toplamBorc.ToString().Substring(toplamBorc.ToString().Length - 2, 2)
+                        ? toplamBorc.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[11] = toplam > 0
-                        ? toplam.ToString().Substring(0, toplam.ToString().Length - 2) + "." +
-                          toplam.ToString().Substring(toplam.ToString().Length - 2, 2)
+                        ? toplam.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     dataSet.Rows.Add(row2);
                 }
@@ -511,28 +491,24 @@ namespace SigortaAcenta
                         row1[10] = row["tutar"].ToString();
                         dataSet.Rows.Add(row1);
                         no++;
-                        toplamNakit += Convert.ToDouble(row["odenennakit"]);
-                        toplamKredi += Convert.ToDouble(row["odenenkredikarti"]);
-                        toplamBorc += Convert.ToDouble(row["borc"]);
-                        toplam += Convert.ToDouble(row["tutar"].ToString());
+                        toplamNakit += Convert.ToDouble(row["odenennakit"], CultureInfo.InvariantCulture);
+                        toplamKredi += Convert.ToDouble(row["odenenkredikarti"], CultureInfo.InvariantCulture);
+                        toplamBorc += Convert.ToDouble(row["borc"], CultureInfo.InvariantCulture);
+                        toplam += Convert.ToDouble(row["tutar"].ToString(), CultureInfo.InvariantCulture);
                     }
                     var row2 = dataSet.NewRow();
                     row2[6] = "TOPLAM :";
                     row2[7] = toplamNakit > 0
-                        ? toplamNakit.ToString().Substring(0, toplamNakit.ToString().Length - 2) + "." +
-                          toplamNakit.ToString().Substring(toplamNakit.ToString().Length - 2, 2)
+                        ? toplamNakit.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[8] = toplamKredi > 0
-                        ? toplamKredi.ToString().Substring(0, toplamKredi.ToString().Length - 2) + "." +
-                          toplamKredi.ToString().Substring(toplamKredi.ToString().Length - 2, 2)
+                        ? toplamKredi.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[9] = toplamBorc > 0
-                        ? toplamBorc.ToString().Substring(0, toplamBorc.ToString().Length - 2) + "." +
-                          toplamBorc.ToString().Substring(toplamBorc.ToString().Length - 2, 2)
+                        ? toplamBorc.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     row2[10] = toplam > 0
-                        ? toplam.ToString().Substring(0, toplam.ToString().Length - 2) + "." +
-                          toplam.ToString().Substring(toplam.ToString().Length - 2, 2)
+                        ? toplam.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
                     dataSet.Rows.Add(row2);
                 }
@@ -634,9 +610,11 @@ namespace SigortaAcenta
         /// </summary>
         private void bgwMusterileriExceleAktar_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // The button is enabled again even if DoWork threw. e.Error is not checked here.
+            // The button is enabled again even if DoWork threw, and its error is shown.
             toolexceleaktar.Enabled = true;
             toolexceleaktar.Text = "Excele Aktar";
+            if (e.Error != null)
+                MessageBox.Show("Hata ile Karşılaşıldı.:" + e.Error.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         #endregion
 

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using System.Media;
+using System.Security;
 using System.Dynamic;
 using System.Data;
 
@@ -32,11 +33,11 @@ namespace SigortaAcenta
                         if (btnorjikaydet.Text == "Ekle")
                         {
 
-                            string GID = "<orginator><kullanici>" + kadi + "</kullanici><sifre>" + sfre + "</sifre>" +
+                            string GID = "<orginator><kullanici>" + SecurityElement.Escape(kadi) + "</kullanici><sifre>" + SecurityElement.Escape(sfre) + "</sifre>" +
                               "<bayikodu>" + bayino + "</bayikodu>" +
                               "<islem>ekle</islem>" +
-                              "<yeniad>" + txorjinatorAdi.Text + "</yeniad>" +
-                              "<yeniaciklama>" + rtbOrjAciklama.Text + "</yeniaciklama></orginator>";
+                              "<yeniad>" + SecurityElement.Escape(txorjinatorAdi.Text) + "</yeniad>" +
+                              "<yeniaciklama>" + SecurityElement.Escape(rtbOrjAciklama.Text) + "</yeniaciklama></orginator>";
 
                             islem.Post2("http://sms.example/panel/orjinatorapi.php", GID);
                         }
@@ -44,12 +45,12 @@ namespace SigortaAcenta
                         {
                             if (btnorjikaydet.Text == "Güncelle")
                             {
-                                string GID = "<orginator><kullanici>" + kadi + "</kullanici><sifre>" + sfre + "</sifre>" +
+                                string GID = "<orginator><kullanici>" + SecurityElement.Escape(kadi) + "</kullanici><sifre>" + SecurityElement.Escape(sfre) + "</sifre>" +
                                    "<bayikodu>" + bayino + "</bayikodu>" +
                                    "<islem>duzelt</islem>" +
                                    "<islemno>" + dgvOrjinator[0, dgvOrjinator.CurrentCell.RowIndex].Value.ToString() + "</islemno>" +
-                                   "<yeniad>" + txorjinatorAdi.Text + "</yeniad>" +
-                                   "<yeniaciklama>" + rtbOrjAciklama.Text + "</yeniaciklama></orginator>";
+                                   "<yeniad>" + SecurityElement.Escape(txorjinatorAdi.Text) + "</yeniad>" +
+                                   "<yeniaciklama>" + SecurityElement.Escape(rtbOrjAciklama.Text) + "</yeniaciklama></orginator>";
 
                                 islem.Post2("http://sms.example/panel/orjinatorapi.php", GID);
 
@@ -59,7 +60,7 @@ namespace SigortaAcenta
                                 if (btnorjikaydet.Text == "Sil")
                                 {
                                     bool toplamsayi = dgvOrjinator.Rows.Count == 1;
-                                    string GID = "<orginator><kullanici>" + kadi + "</kullanici><sifre>" + sfre + "</sifre>" +
+                                    string GID = "<orginator><kullanici>" + SecurityElement.Escape(kadi) + "</kullanici><sifre>" + SecurityElement.Escape(sfre) + "</sifre>" +
                                       "<bayikodu>" + bayino + "</bayikodu>" +
                                       "<islem>sil</islem>" +
                                       "<islemno>" + dgvOrjinator[0, dgvOrjinator.CurrentCell.RowIndex].Value.ToString() + "</islemno></orginator>";
@@ -68,8 +69,8 @@ namespace SigortaAcenta
 
                                     if (toplamsayi)
                                     {
-                                        string sql = string.Format("UPDATE tbl_bayi SET orginator='{0}' where id='{1}' and bayino='{2}';", "", SqlMetni(islem.ilksatir(DT_bayi, "id")), SqlMetni(bayino));
-                                        islem.KomutCalistimi("http://sigorta.example/komut.php", sql);
+                                        string sql = "UPDATE tbl_bayi SET orginator=@p0 where id=@p1 and bayino=@p2;";
+                                        islem.KomutCalistimi("http://sigorta.example/komut.php", sql, "", islem.ilksatir(DT_bayi, "id"), bayino);
                                         bayibilgilericek(true);
 
                                         cmbVarsayilanOrjinator.Items.Clear();
@@ -131,15 +132,10 @@ namespace SigortaAcenta
 
         #endregion
 
-        private static string SqlMetni(string deger)
-        {
-            return deger == null ? "" : deger.Replace("'", "''");
-        }
-
         #region OrjinatorCekme
         private void OrjileriCek()
         {
-            string orjCevap = islem.Post("http://sms.example/panel/orjinatorapi.php", "<orginator><kullanici>" + DT_kullanicilar.Rows[0]["kullaniciadi"].ToString() + "</kullanici><sifre>" + DT_kullanicilar.Rows[0]["sifre"].ToString() + "</sifre> <bayikodu>" + bayino + "</bayikodu><islem>liste</islem> <islemno>3</islemno> <yeniad>Deneme Kisi</yeniad> <yeniaciklama>deneme</yeniaciklama> </orginator>");
+            string orjCevap = islem.Post("http://sms.example/panel/orjinatorapi.php", "<orginator><kullanici>" + SecurityElement.Escape(DT_kullanicilar.Rows[0]["kullaniciadi"].ToString()) + "</kullanici><sifre>" + SecurityElement.Escape(DT_kullanicilar.Rows[0]["sifre"].ToString()) + "</sifre> <bayikodu>" + bayino + "</bayikodu><islem>liste</islem> <islemno>3</islemno> <yeniad>Deneme Kisi</yeniad> <yeniaciklama>deneme</yeniaciklama> </orginator>");
             DataSet DS = new DataSet();
             DataTable DT = new DataTable();
             DS.ReadXml(new StringReader(orjCevap));
@@ -167,7 +163,7 @@ namespace SigortaAcenta
                 }
 
                 string[] sss = x.Replace("YOK,", "").Split(',');
-                if (sss != null)
+                if (sss[0] != "YOK")
                 {
                     cmbVarsayilanOrjinator.Items.Clear();
                     orginator2.Items.Clear();
@@ -204,8 +200,8 @@ namespace SigortaAcenta
                     if (sss.Length > 0 && uyarikosulu == "" &&
                         dgvOrjinator.Rows[0].Cells[2].Value.ToString() == "Onayli")
                     {
-                        string sql = string.Format("UPDATE tbl_bayi SET orginator='{0}' where id='{1}' and bayino='{2}';", SqlMetni(sss[0]), SqlMetni(islem.ilksatir(DT_bayi, "id")), SqlMetni(bayino));
-                        islem.KomutCalistimi("http://sigorta.example/komut.php", sql);
+                        string sql = "UPDATE tbl_bayi SET orginator=@p0 where id=@p1 and bayino=@p2;";
+                        islem.KomutCalistimi("http://sigorta.example/komut.php", sql, sss[0], islem.ilksatir(DT_bayi, "id"), bayino);
                         bayibilgilericek(true);
                         MessageBox.Show("Varsayılan Orjinatör Kayıtı Yapılmıştır.", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -299,20 +295,20 @@ namespace SigortaAcenta
         private string WebBrowseraGonderBugun()
         {
             return wbSmsRapor.DocumentText = islem.xmlpost("" +
-                  "http://sms.example/panel/smsraporprogsigorta.php?data=" + bayino + ":,:" + DT_kullanicilar.Rows[0]["kullaniciadi"].ToString() + ":,:" + DT_kullanicilar.Rows[0]["sifre"]);
+                  "http://sms.example/panel/smsraporprogsigorta.php?data=" + bayino + ":,:" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["kullaniciadi"].ToString()) + ":,:" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["sifre"].ToString()));
 
         }
         private string WebBrowseraGonderDun()
         {
             return wbSmsRapor.DocumentText = islem.xmlpost("" +
-                  "http://sms.example/panel/smsraporprogsigorta.php?data=" + bayino + ":,:" + DT_kullanicilar.Rows[0]["kullaniciadi"].ToString() + ":,:" + DT_kullanicilar.Rows[0]["sifre"] + "&zaman=dun");
+                  "http://sms.example/panel/smsraporprogsigorta.php?data=" + bayino + ":,:" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["kullaniciadi"].ToString()) + ":,:" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["sifre"].ToString()) + "&zaman=dun");
 
         }
 
         private string WebBrowseraGonderBuAy()
         {
             return wbSmsRapor.DocumentText = islem.xmlpost("" +
-                  "http://sms.example/panel/smsraporprogsigorta.php?data=" + bayino + ":,:" + DT_kullanicilar.Rows[0]["kullaniciadi"].ToString() + ":,:" + DT_kullanicilar.Rows[0]["sifre"] + "&zaman=buay");
+                  "http://sms.example/panel/smsraporprogsigorta.php?data=" + bayino + ":,:" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["kullaniciadi"].ToString()) + ":,:" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["sifre"].ToString()) + "&zaman=buay");
 
         }
 

@@ -217,9 +217,12 @@ namespace SigortaAcenta
             string requestUriString = "http://www.novasoft.example/sigorta/ayarlar.php?kulad=YOUR_USER&sifre=YOUR_PASSWORD";
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(requestUriString);
             request.Method = "GET";
-            WebResponse response = request.GetResponse();
-            StreamReader responseReader = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding("iso-8859-9"));
-            string str2 = responseReader.ReadToEnd();
+            string str2;
+            using (WebResponse response = request.GetResponse())
+            using (StreamReader responseReader = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding("iso-8859-9")))
+            {
+                str2 = responseReader.ReadToEnd();
+            }
             StringReader reader = new StringReader(str2);
             DataSet set = new DataSet();
             DataTable table = new DataTable();
@@ -235,8 +238,6 @@ namespace SigortaAcenta
             {
                 table = null;
             }
-            responseReader.Close();
-            response.Close();
             return table;
         }
 

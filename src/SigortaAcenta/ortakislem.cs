@@ -188,12 +188,12 @@ namespace SigortaAcenta
         }
 
         /// <summary>
-        /// 1 when the server answers gdata = OK, else 0.
+        /// 1 when the server answers gdata = OK, else 0. Values are sent as with d_dtable.
         /// </summary>
-        public int KomutCalistimi(string url, string komut)
+        public int KomutCalistimi(string url, string komut, params object[] degerler)
         {
             string hata;
-            DataTable tablo = komutGonder(url, komut, null, out hata);
+            DataTable tablo = komutGonder(url, komut, degerler, out hata);
             return ilksatir(tablo, "gdata") == "OK" ? 1 : 0;
         }
 

@@ -133,11 +133,11 @@ namespace SigortaAcenta.Tests
                 Assert.Equal(yeni, Alan<TextBox>(ana, "k_adi").Text);
                 Alan<CheckBox>(ana, "ykasko").Checked = true;
                 Alan<CheckBox>(ana, "kull_aktif").Checked = true;
-                Alan<TextBox>(ana, "sifresi").Text = "Yeni1";
+                Alan<TextBox>(ana, "sifresi").Text = @"Yeni\1'";
                 mesajlar = Kutular(() => Cagir(ana, "btnkullanicidegistir_Click", ana, EventArgs.Empty), DialogResult.Yes);
                 Assert.Equal(yeni + " Güncellendi", mesajlar.Last());
                 DataRow kayit = Sorgu("SELECT * FROM tbl_giris WHERE kullaniciadi = @p0", yeni).Rows[0];
-                Assert.Equal(new[] { "1", "1", "Yeni1" }, new[] { kayit["ykasko"], kayit["aktif"], kayit["sifre"] });
+                Assert.Equal(new[] { "1", "1", @"Yeni\1'" }, new[] { kayit["ykasko"], kayit["aktif"], kayit["sifre"] });
 
                 liste.CurrentCell = liste.Rows[3].Cells[1];
                 mesajlar = Kutular(() => Cagir(ana, "btnkullanicisil_Click", ana, EventArgs.Empty), DialogResult.Yes);

@@ -61,6 +61,7 @@ namespace SigortaAcenta.Tests
             {
                 giris.hatirla.Checked = true;
                 Kutular(() => Cagir(giris, "btnlogin_Click", giris, EventArgs.Empty));
+                Bekle(() => Alan<Label>(giris.ana, "bayinumaraniz").Text.Contains("1001"));
                 giris.ana.Dispose();
             }
             using (login sonraki = new login())
@@ -72,6 +73,7 @@ namespace SigortaAcenta.Tests
                 Assert.True(sonraki.hatirla.Checked);
                 sonraki.hatirla.Checked = false;
                 Kutular(() => Cagir(sonraki, "btnlogin_Click", sonraki, EventArgs.Empty));
+                Bekle(() => Alan<Label>(sonraki.ana, "bayinumaraniz").Text.Contains("1001"));
                 sonraki.ana.Dispose();
             }
             using (login bos = new login())

@@ -57,24 +57,45 @@ namespace SigortaAcenta.Tests
             }
         }
 
+        static string ExceleAktar(formana ana)
+        {
+            var dugme = Alan<ToolStripButton>(ana, "toolexceleaktar");
+            var mesajlar = Kutular(() =>
+            {
+                Cagir(ana, "toolexceleaktar_Click", ana, EventArgs.Empty);
+                Bekle(() => dugme.Text == "Excele Aktar");
+            });
+            Assert.StartsWith("Excel dosyası masaüstüne kaydedildi.", mesajlar.Single());
+            string dosya = mesajlar[0].Substring(mesajlar[0].IndexOf(':') + 1);
+            return File.ReadAllText(dosya.Replace('\\', '/'));
+        }
+
         [Fact]
         public void ExcelAktarimiListeyiVeToplamlariYazar()
         {
-            using (formana ana = Giris())
+            Sorgu("INSERT INTO tbl_kasko (bayino, musterino, plaka, police_no, police_sirketi, police_baslangic_tarihi, police_bitis_tarihi, police_toplam, odenennakit, odenenkredikarti)" +
+                " VALUES (1001, 5, '35 KRS 05', 'KRS-1', 'Anadolu Sigorta', CURDATE(), CURDATE() + INTERVAL 1 YEAR, 100.05, 100, 0)");
+            try
             {
-                Cagir(ana, "sg_kasko_Click", ana, EventArgs.Empty);
-                var dugme = Alan<ToolStripButton>(ana, "toolexceleaktar");
-                var mesajlar = Kutular(() =>
+                using (formana ana = Giris())
                 {
-                    Cagir(ana, "toolexceleaktar_Click", ana, EventArgs.Empty);
-                    Bekle(() => dugme.Text == "Excele Aktar");
-                });
-                Assert.StartsWith("Excel dosyası masaüstüne kaydedildi.", mesajlar.Single());
-                string dosya = mesajlar[0].Substring(mesajlar[0].IndexOf(':') + 1);
-                string icerik = File.ReadAllText(dosya.Replace('\\', '/'));
-                Assert.Contains("34 ABC 123", icerik);
-                Assert.Contains(">4500.00<", icerik);
-                Assert.Contains(">1000.00<", icerik);
+                    Cagir(ana, "sg_kasko_Click", ana, EventArgs.Empty);
+                    string icerik = ExceleAktar(ana);
+                    Assert.Contains("34 ABC 123", icerik);
+                    Assert.Contains(">4500.00<", icerik);
+                    Assert.Contains(">1000.00<", icerik);
+
+                    // Totals under a tenth.
+                    ana.tooltxtArama.Text = "35 KRS 05";
+                    Cagir(ana, "toolKayitAra_Click", ana, EventArgs.Empty);
+                    icerik = ExceleAktar(ana);
+                    Assert.Contains(">0.05<", icerik);
+                    Assert.Contains(">100.05<", icerik);
+                }
+            }
+            finally
+            {
+                Sorgu("DELETE FROM tbl_kasko WHERE police_no = 'KRS-1'");
             }
         }
 

@@ -64,7 +64,7 @@ namespace SigortaAcenta.Tests
         [Fact]
         public void TopluSmsYalnizGecerliNumaralaraGider()
         {
-            string metin = "Toplu " + DateTime.Now.Ticks;
+            string metin = "Toplu {" + DateTime.Now.Ticks + "} & <indirim>";
             using (formana ana = SmsSayfasi("smsCok_Click"))
             {
                 Bakiye(5);
@@ -152,6 +152,55 @@ namespace SigortaAcenta.Tests
                 Cagir(ana, "konturguncelle_Click", ana, EventArgs.Empty);
                 Assert.Equal("7.00 TL", Alan<Label>(ana, "tkalankontur2").Text);
                 Assert.Equal("7.00 TL", Alan<Label>(ana, "acentabilgi_kalankontur").Text);
+
+                // The panel refuses the account (its password was changed elsewhere).
+                Sorgu("UPDATE tbl_giris SET sifre = 'baska' WHERE id = 1");
+                try
+                {
+                    Assert.Equal(new[] { "Bakiye Bilgisi Alınamadı" }, Kutular(() => Cagir(ana, "konturguncelle_Click", ana, EventArgs.Empty)));
+                    Assert.Equal("7.00 TL", Alan<Label>(ana, "tkalankontur2").Text);
+                }
+                finally
+                {
+                    Sorgu("UPDATE tbl_giris SET sifre = '1234' WHERE id = 1");
+                }
+            }
+        }
+
+        [Fact]
+        public void AcentaHesabininSifresiOzelKarakterliykenDeCalisir()
+        {
+            string metin = "Ozel " + DateTime.Now.Ticks;
+            Sorgu("UPDATE tbl_giris SET sifre = 'a&b+<1' WHERE id = 1");
+            try
+            {
+                using (formana ana = Giris("1001", "admin", "a&b+<1"))
+                {
+                    Bakiye(3);
+                    Cagir(ana, "konturguncelle_Click", ana, EventArgs.Empty);
+                    Assert.Equal("3.00 TL", Alan<Label>(ana, "tkalankontur2").Text);
+
+                    Cagir(ana, "bt_ana_smsgonder_Click", ana, EventArgs.Empty);
+                    Cagir(ana, "smsmusteriye_Click", ana, EventArgs.Empty);
+                    Alan<ComboBox>(ana, "cmbGunuSec").SelectedIndex = 2;
+                    Assert.Equal("Şükrü Güneş", Alan<DataGridView>(ana, "listemusteriler").Rows[0].Cells[0].Value);
+
+                    Cagir(ana, "smsTek_Click", ana, EventArgs.Empty);
+                    Alan<MaskedTextBox>(ana, "mtbCepTelTekSms").Text = "0532 111 22 33";
+                    Alan<TextBox>(ana, "mesajTekSms").Text = metin;
+                    Kutular(() => Cagir(ana, "mesajgonder1_Click", ana, EventArgs.Empty), DialogResult.Yes);
+                    Assert.Equal(1, Gidenler(metin).Rows.Count);
+                    Assert.Contains(metin, (string)Cagir(ana, "WebBrowseraGonderBugun"));
+
+                    Alan<DataGridView>(ana, "dg_kullanicilar").CurrentCell = Alan<DataGridView>(ana, "dg_kullanicilar").Rows[0].Cells[1];
+                    Alan<TextBox>(ana, "sifresi").Text = "c&d+<2";
+                    Kutular(() => Cagir(ana, "btnkullanicidegistir_Click", ana, EventArgs.Empty), DialogResult.Yes);
+                    Assert.Equal("c&d+<2", Sorgu("SELECT sifre FROM tbl_giris WHERE id = 1").Rows[0][0]);
+                }
+            }
+            finally
+            {
+                Sorgu("UPDATE tbl_giris SET sifre = '1234' WHERE id = 1");
             }
         }
 
@@ -197,6 +246,20 @@ namespace SigortaAcenta.Tests
                 Alan<TextBox>(ana, "txorjinatorAdi").Text = "ŞİRKET";
                 Kutular(() => Cagir(ana, "btnorjikaydet_Click", ana, EventArgs.Empty));
                 Assert.Equal("Türkçe ve ya özel karakter algılandı", Alan<TextBox>(ana, "txorjinatorAdi").Text);
+
+                // None approved: nothing to send with.
+                Sorgu("UPDATE stub_orjinator SET durum = 'Onay Bekliyor' WHERE bayino = 1001");
+                try
+                {
+                    Alan<Timer>(ana, "veriCekAc").Enabled = false;
+                    Cagir(ana, "btnorjigetir_Click", ana, EventArgs.Empty);
+                    Assert.Empty(Alan<ComboBox>(ana, "orginator2").Items);
+                    Assert.False(Alan<Button>(ana, "mesajgonder1").Enabled);
+                }
+                finally
+                {
+                    Sorgu("UPDATE stub_orjinator SET durum = 'Onayli' WHERE ad = 'DENEMESIG'");
+                }
             }
         }
 
