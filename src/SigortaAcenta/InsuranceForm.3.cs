@@ -247,6 +247,7 @@ namespace SigortaAcenta
             e.Graphics.DrawString(SummaryTextBox37.Text, font9, Brushes.Black, p37.X + 100 + solmargin, p37.Y - 7 + ustmargin);
             e.Graphics.DrawString(SummaryTextBox38.Text, font9, Brushes.Black, p38.X + 100 + solmargin, p38.Y - 7 + ustmargin);
             e.Graphics.DrawString(SummaryTextBox39.Text, font9, Brushes.Black, p39.X + 100 + solmargin, p39.Y - 7 + ustmargin);
+            font9.Dispose();
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -382,6 +383,8 @@ namespace SigortaAcenta
                 Rectangle cropRect = new Rectangle(0, 500, 500, 500);
 
                 printPreviewDialog1.DrawToBitmap(objBitmap, cropRect);
+                objBitmap.Dispose();
+                template.Dispose();
 
                 printPreviewDialog1.ShowDialog();
             }

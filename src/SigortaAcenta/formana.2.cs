@@ -546,7 +546,10 @@ namespace SigortaAcenta
                         }
                     }
                 }
-                catch { }
+                catch (Exception x)
+                {
+                    MessageBox.Show("Hata İle Karşılaşıldı. Programda Bazı İşlemler Çalışmayabilir. \n\n\n" + x.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
 
             if (kullaniciekle == "1")
@@ -618,7 +621,10 @@ namespace SigortaAcenta
                 mustericek(true);
                 muayenecek(true);
             }
-            catch (Exception) { }
+            catch (Exception x)
+            {
+                MessageBox.Show("Hata İle Karşılaşıldı. Programda Bazı İşlemler Çalışmayabilir. \n\n\n" + x.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void DosyalariSill()

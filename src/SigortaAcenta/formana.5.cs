@@ -93,6 +93,14 @@ namespace SigortaAcenta
                             MessageBox.Show("Yen Kullanıcınız eklendi.\nŞimdi Yönetim haklarını ve Şifresini değiştirin ve Aktif edin.", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             kullanicilariiste();
                         }
+                        else
+                        {
+                            MessageBox.Show(kullanici + " Eklenmesinde Hata Oluştu" + hata, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
+                    }
+                    else
+                    {
+                        MessageBox.Show(kullanici + " Kullanıcısı Zaten Var", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
@@ -119,11 +127,12 @@ namespace SigortaAcenta
                         var imgUrlString = "http://sigorta.agency-server.example/adminsifre.php?id=" + id + "&bayino=" + bayino + "&kulad=" + Uri.EscapeDataString(kullanici) + "&sifre=" + Uri.EscapeDataString(sifresi.Text);
                         HttpWebRequest request = (HttpWebRequest)WebRequest.Create(imgUrlString);
                         request.Method = "GET";
-                        WebResponse wr = request.GetResponse();
-                        StreamReader sr = new StreamReader(wr.GetResponseStream(), Encoding.UTF8);
-                        var sonuc = sr.ReadToEnd();
-                        sr.Close();
-                        wr.Close();
+                        string sonuc;
+                        using (WebResponse wr = request.GetResponse())
+                        using (StreamReader sr = new StreamReader(wr.GetResponseStream(), Encoding.UTF8))
+                        {
+                            sonuc = sr.ReadToEnd();
+                        }
                         if (sonuc == "OK")
                         {
                             MessageBox.Show("Şifreniz Başarılı Bir Şekilde Değiştirildi", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -218,7 +227,7 @@ namespace SigortaAcenta
                 {
                     Dmesaj = "2";
                 }
-                if (Dmesaj.Substring(0, 1) == "1")
+                if (Dmesaj.StartsWith("1"))
                 {
                     smsRaporunaGit = true;
                     notifyIcon1.ShowBalloonTip(5000, "Başarılı", "Sms başarılı bir şekilde gönderildi. Ayrıntılar için Sms Raporları bölümüne gidiniz.", ToolTipIcon.Info);
@@ -290,7 +299,7 @@ namespace SigortaAcenta
                     {
                         Dmesaj = "2";
                     }
-                    if (Dmesaj.Substring(0, 1) == "1")
+                    if (Dmesaj.StartsWith("1"))
                     {
                         sifirla(false);
                         smsRaporunaGit = true;
@@ -454,9 +463,12 @@ namespace SigortaAcenta
             var imgUrlString = "http://www.agency-server.example/sigorta/smsicincekici.php?bayino=" + bayino + "&kullaniciadi=" + Uri.EscapeDataString(login) + "&sifre=" + Uri.EscapeDataString(pass) + "&gun=" + Gun;
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(imgUrlString);
             request.Method = "GET";
-            WebResponse wr = request.GetResponse();
-            StreamReader sr = new StreamReader(wr.GetResponseStream(), Encoding.GetEncoding("iso-8859-9"));
-            var output = sr.ReadToEnd();
+            string output;
+            using (WebResponse wr = request.GetResponse())
+            using (StreamReader sr = new StreamReader(wr.GetResponseStream(), Encoding.GetEncoding("iso-8859-9")))
+            {
+                output = sr.ReadToEnd();
+            }
             var reader = new StringReader(output);
             DataSet ds = new DataSet();
             DataTable MusterininSigortaSonData = new DataTable();
@@ -469,8 +481,6 @@ namespace SigortaAcenta
             {
                 MusterininSigortaSonData = null;
             }
-            sr.Close();
-            wr.Close();
             return MusterininSigortaSonData;
         }
     }

@@ -36,7 +36,7 @@ namespace SigortaAcenta
                     try { cevapmesaj = islem.PostSms("http://www.ozteksms.example/panel/smsgonderposttekli.php", mesaj); }
                     catch { cevapmesaj = "2"; }
             
-                    if (cevapmesaj.Substring(0, 1) == "1")
+                    if (cevapmesaj.StartsWith("1"))
                     {
                         sifirla(false);
                         smsRaporunaGit = true;
@@ -106,7 +106,7 @@ namespace SigortaAcenta
                     try { cevapmesaj = islem.PostSms("http://www.ozteksms.example/panel/smsgonderposttekli.php", mesaj); }
                     catch { cevapmesaj = "2"; }
 
-                    if (cevapmesaj.Substring(0, 1) == "1")
+                    if (cevapmesaj.StartsWith("1"))
                     {
                         sifirla(false);
                         smsRaporunaGit = true;

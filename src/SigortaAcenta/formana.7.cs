@@ -515,9 +515,9 @@ namespace SigortaAcenta
             }
             #endregion
             // The file is written to the current user's desktop as sheet name + random number +
-            // "-" + short date + ".xls". The date part follows the current culture's short date
-            // format.
-            ExportToExcel(dataSet, Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\" + sayfaadi + sayi + "-" + DateTime.Now.ToShortDateString() + ".xls");
+            // "-" + short date + ".xls". The date part is the Turkish short date (d.MM.yyyy) in any
+            // culture, so it never holds a slash.
+            ExportToExcel(dataSet, Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\" + sayfaadi + sayi + "-" + DateTime.Now.ToString("d.MM.yyyy") + ".xls");
         }
 
         /// <summary>

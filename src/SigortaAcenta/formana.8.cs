@@ -249,7 +249,14 @@ namespace SigortaAcenta
             if (!veriCekAc.Enabled)
             {
                 veriCekAc.Enabled = true;
-                OrjileriCek();
+                try
+                {
+                    OrjileriCek();
+                }
+                catch (Exception eX)
+                {
+                    MessageBox.Show("Hata :" + eX.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
         #endregion
