@@ -4,6 +4,9 @@ using System.Data;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Globalization;
+using System.ComponentModel.Design;
+using Microsoft.VisualBasic.CompilerServices;
+using Microsoft.Office.Interop.Excel;
 
 namespace SigortaAcenta
 {
