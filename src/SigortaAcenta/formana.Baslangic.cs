@@ -455,13 +455,13 @@ namespace SigortaAcenta
                 veriCekAc.Enabled = false;
             }
         }
-        private void workerBireysel_DoWork(object sender, DoWorkEventArgs e)
+        private void workerBaslangic_DoWork(object sender, DoWorkEventArgs e)
         {
             baslangic();
         }
         #endregion
         #endregion
-        private void workerBireysel_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void workerBaslangic_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             kullanicilariiste();
             uyebilgileri u = islem.oztekkullanicibilgi(bayino, DT_kullanicilar.Rows[0][1].ToString(), DT_kullanicilar.Rows[0][2].ToString());

@@ -1037,12 +1037,12 @@ namespace SigortaAcenta
             this.groupBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.groupBox1.ForeColor = System.Drawing.Color.Red;
             this.groupBox1.Location = new System.Drawing.Point(3, 3);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
+            this.InitializeKaskoDaskKonutSayfalari();
+            this.InitializeKonutBireyselTrafikSayfalari();
+            this.InitializeTrafikAcentaSmsSayfalari();
+            this.InitializeRaporKullaniciListeSayfalari();
+            this.InitializeListeMuayeneIstekSayfalari();
+            this.InitializePencere();
         }
     }
 }

@@ -35,20 +35,20 @@ namespace SigortaAcenta
             // names become the Excel header row. If token matches no block, or the matching DT_
             // table is empty, no columns are added, and ExportToExcel reports "Tablo Boş" without
             // creating a file.
-            var dataSet = new DataTable();
+            var tablo = new DataTable();
             string sayfaadi = "";
-            DataTable cc = new DataTable();
+            DataTable liste = new DataTable();
             // The rows come from the grid's current data source, so the export holds exactly what
             // the grid shows. The DT_ tables below are only checked for being non-empty. The cast
             // fails if the grid is bound to something other than a DataTable.
-            cc = (DataTable)(this.dg_detay.DataSource);
+            liste = (DataTable)(this.dg_detay.DataSource);
             var rnd = new Random();
             // A number from 1 to 4999 goes into the file name so that several exports of the same
             // list on the same day usually get different names.
             int sayi = rnd.Next(1, 5000);
             #region Müşteri Tablosu
             // token selects one block. The blocks are independent ifs, and each one adds its own
-            // columns to dataSet, so only one token value may match.
+            // columns to tablo, so only one token value may match.
             if (token == "musteri")
             {
                 if (DT_musteri.Rows.Count > 0)
@@ -58,19 +58,19 @@ namespace SigortaAcenta
                     // empty-table error stops the export anyway.
                     sayfaadi = "Müşteriler";
                     int no = 1;
-                    dataSet.Columns.Add("SIRA", typeof(string));
-                    dataSet.Columns.Add("KIMLIK", typeof(string));
-                    dataSet.Columns.Add("AD", typeof(string));
-                    dataSet.Columns.Add("SOYAD", typeof(string));
-                    dataSet.Columns.Add("CEPTELEFONU", typeof(string));
-                    dataSet.Columns.Add("EVTELEFONU", typeof(string));
-                    dataSet.Columns.Add("DOGUMTARIHI", typeof(string));
-                    dataSet.Columns.Add("ADRESI", typeof(string));
-                    dataSet.Columns.Add("ISYERIUNVANI", typeof(string));
-                    dataSet.Columns.Add("HIZMETLER", typeof(string));
-                    foreach (DataRow row in cc.Rows)
+                    tablo.Columns.Add("SIRA", typeof(string));
+                    tablo.Columns.Add("KIMLIK", typeof(string));
+                    tablo.Columns.Add("AD", typeof(string));
+                    tablo.Columns.Add("SOYAD", typeof(string));
+                    tablo.Columns.Add("CEPTELEFONU", typeof(string));
+                    tablo.Columns.Add("EVTELEFONU", typeof(string));
+                    tablo.Columns.Add("DOGUMTARIHI", typeof(string));
+                    tablo.Columns.Add("ADRESI", typeof(string));
+                    tablo.Columns.Add("ISYERIUNVANI", typeof(string));
+                    tablo.Columns.Add("HIZMETLER", typeof(string));
+                    foreach (DataRow row in liste.Rows)
                     {
-                        var row1 = dataSet.NewRow();
+                        var row1 = tablo.NewRow();
                         // SIRA is a 1-based running number over the exported rows. It is not a
                         // database key.
                         row1[0] = no.ToString();
@@ -83,7 +83,7 @@ namespace SigortaAcenta
                         row1[7] = row["adres"].ToString();
                         row1[8] = row["isyeri_unvan"].ToString();
                         row1[9] = row["hizmetler"].ToString();
-                        dataSet.Rows.Add(row1);
+                        tablo.Rows.Add(row1);
                         no++;
                     }
                 }
@@ -103,24 +103,24 @@ namespace SigortaAcenta
                     var toplamKredi = 0.00;
                     var toplamBorc = 0.00;
                     var toplam = 0.00;
-                    dataSet.Columns.Add("SIRA", typeof(string));
-                    dataSet.Columns.Add("TCNO", typeof(string));
-                    dataSet.Columns.Add("ADSOYAD", typeof(string));
-                    dataSet.Columns.Add("CEPTELEFON", typeof(string));
-                    dataSet.Columns.Add("POLICENO", typeof(string));
-                    dataSet.Columns.Add("POLICESIRKET", typeof(string));
-                    dataSet.Columns.Add("POLICEBASLANGICVEBITISI", typeof(string));
-                    dataSet.Columns.Add("PLAKA", typeof(string));
-                    dataSet.Columns.Add("RUTHSATNOVEBILGISI", typeof(string));
-                    dataSet.Columns.Add("MARKAVEMODEL", typeof(string));
-                    dataSet.Columns.Add("NAKIT", typeof(string));
-                    dataSet.Columns.Add("KKARTI", typeof(string));
-                    dataSet.Columns.Add("BORC", typeof(string));
-                    dataSet.Columns.Add("TUTAR", typeof(string));
+                    tablo.Columns.Add("SIRA", typeof(string));
+                    tablo.Columns.Add("TCNO", typeof(string));
+                    tablo.Columns.Add("ADSOYAD", typeof(string));
+                    tablo.Columns.Add("CEPTELEFON", typeof(string));
+                    tablo.Columns.Add("POLICENO", typeof(string));
+                    tablo.Columns.Add("POLICESIRKET", typeof(string));
+                    tablo.Columns.Add("POLICEBASLANGICVEBITISI", typeof(string));
+                    tablo.Columns.Add("PLAKA", typeof(string));
+                    tablo.Columns.Add("RUTHSATNOVEBILGISI", typeof(string));
+                    tablo.Columns.Add("MARKAVEMODEL", typeof(string));
+                    tablo.Columns.Add("NAKIT", typeof(string));
+                    tablo.Columns.Add("KKARTI", typeof(string));
+                    tablo.Columns.Add("BORC", typeof(string));
+                    tablo.Columns.Add("TUTAR", typeof(string));
 
-                    foreach (DataRow row in cc.Rows)
+                    foreach (DataRow row in liste.Rows)
                     {
-                        var row1 = dataSet.NewRow();
+                        var row1 = tablo.NewRow();
                         row1[0] = no.ToString();
                         row1[1] = row["tcno"].ToString();
                         // The name, date, licence and brand fields join two source fields with a
@@ -137,7 +137,7 @@ namespace SigortaAcenta
                         row1[11] = row["odenenkredikarti"].ToString();
                         row1[12] = row["borc"].ToString();
                         row1[13] = row["police_toplam"].ToString();
-                        dataSet.Rows.Add(row1);
+                        tablo.Rows.Add(row1);
                         no++;
                         toplamNakit += Convert.ToDouble(row["odenennakit"], CultureInfo.InvariantCulture);
                         toplamKredi += Convert.ToDouble(row["odenenkredikarti"], CultureInfo.InvariantCulture);
@@ -147,7 +147,7 @@ namespace SigortaAcenta
                     // The totals row leaves its leading cells empty. The "TOPLAM :" label goes in
                     // the cell just left of the first amount column, so the sums line up under
                     // NAKIT, KKARTI, BORC and TUTAR.
-                    var row2 = dataSet.NewRow();
+                    var row2 = tablo.NewRow();
                     row2[9] = "TOPLAM :";
                     // Each sum is written with two decimals after a point, as the amounts come
                     // ("4500.00"). A sum of zero or less is written as the fixed text "0.00".
@@ -163,7 +163,7 @@ namespace SigortaAcenta
                     row2[13] = toplam > 0
                         ? toplam.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
-                    dataSet.Rows.Add(row2);
+                    tablo.Rows.Add(row2);
                 }
             }
             #endregion
@@ -182,24 +182,24 @@ namespace SigortaAcenta
                     var toplamBorc = 0.00;
                     var toplam = 0.00;
 
-                    dataSet.Columns.Add("SIRA", typeof(string));
-                    dataSet.Columns.Add("TCNO", typeof(string));
-                    dataSet.Columns.Add("ADSOYAD", typeof(string));
-                    dataSet.Columns.Add("CEPTELEFON", typeof(string));
-                    dataSet.Columns.Add("POLICENO", typeof(string));
-                    dataSet.Columns.Add("POLICESIRKET", typeof(string));
-                    dataSet.Columns.Add("POLICEBASLANGICVEBITISI", typeof(string));
-                    dataSet.Columns.Add("PLAKA", typeof(string));
-                    dataSet.Columns.Add("RUTHSATNOVEBILGISI", typeof(string));
-                    dataSet.Columns.Add("MARKAVEMODEL", typeof(string));
-                    dataSet.Columns.Add("NAKIT", typeof(string));
-                    dataSet.Columns.Add("KKARTI", typeof(string));
-                    dataSet.Columns.Add("BORC", typeof(string));
-                    dataSet.Columns.Add("TUTAR", typeof(string));
+                    tablo.Columns.Add("SIRA", typeof(string));
+                    tablo.Columns.Add("TCNO", typeof(string));
+                    tablo.Columns.Add("ADSOYAD", typeof(string));
+                    tablo.Columns.Add("CEPTELEFON", typeof(string));
+                    tablo.Columns.Add("POLICENO", typeof(string));
+                    tablo.Columns.Add("POLICESIRKET", typeof(string));
+                    tablo.Columns.Add("POLICEBASLANGICVEBITISI", typeof(string));
+                    tablo.Columns.Add("PLAKA", typeof(string));
+                    tablo.Columns.Add("RUTHSATNOVEBILGISI", typeof(string));
+                    tablo.Columns.Add("MARKAVEMODEL", typeof(string));
+                    tablo.Columns.Add("NAKIT", typeof(string));
+                    tablo.Columns.Add("KKARTI", typeof(string));
+                    tablo.Columns.Add("BORC", typeof(string));
+                    tablo.Columns.Add("TUTAR", typeof(string));
 
-                    foreach (DataRow row in cc.Rows)
+                    foreach (DataRow row in liste.Rows)
                     {
-                        var row1 = dataSet.NewRow();
+                        var row1 = tablo.NewRow();
                         row1[0] = no.ToString();
                         row1[1] = row["tcno"].ToString();
                         row1[2] = row["ad"].ToString() + " " + row["soyad"].ToString();
@@ -214,14 +214,14 @@ namespace SigortaAcenta
                         row1[11] = row["odenenkredikarti"].ToString();
                         row1[12] = row["borc"].ToString();
                         row1[13] = row["police_toplam"].ToString();
-                        dataSet.Rows.Add(row1);
+                        tablo.Rows.Add(row1);
                         no++;
                         toplamNakit += Convert.ToDouble(row["odenennakit"], CultureInfo.InvariantCulture);
                         toplamKredi += Convert.ToDouble(row["odenenkredikarti"], CultureInfo.InvariantCulture);
                         toplamBorc += Convert.ToDouble(row["borc"], CultureInfo.InvariantCulture);
                         toplam += Convert.ToDouble(row["police_toplam"].ToString(), CultureInfo.InvariantCulture);
                     }
-                    var row2 = dataSet.NewRow();
+                    var row2 = tablo.NewRow();
                     row2[9] = "TOPLAM :";
                     row2[10] = toplamNakit > 0
                         ? toplamNakit.ToString("0.00", CultureInfo.InvariantCulture)
@@ -235,7 +235,7 @@ namespace SigortaAcenta
                     row2[13] = toplam > 0
                         ? toplam.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
-                    dataSet.Rows.Add(row2);
+                    tablo.Rows.Add(row2);
                 }
             }
             #endregion
@@ -252,24 +252,24 @@ namespace SigortaAcenta
                     var toplamKredi = 0.00;
                     double toplamBorc = 0.00;
                     var toplam = 0.00;
-                    dataSet.Columns.Add("SIRA", typeof(string));
-                    dataSet.Columns.Add("TCNO", typeof(string));
-                    dataSet.Columns.Add("ADSOYAD", typeof(string));
-                    dataSet.Columns.Add("CEPTELEFON", typeof(string));
-                    dataSet.Columns.Add("POLICENO", typeof(string));
-                    dataSet.Columns.Add("POLICESIRKET", typeof(string));
-                    dataSet.Columns.Add("POLICEBASLANGICVEBITISI", typeof(string));
-                    dataSet.Columns.Add("KONUTTIPI", typeof(string));
-                    dataSet.Columns.Add("ADRESBILGILERI", typeof(string));
-                    dataSet.Columns.Add("EKBILGILER", typeof(string));
-                    dataSet.Columns.Add("NAKIT", typeof(string));
-                    dataSet.Columns.Add("KKARTI", typeof(string));
-                    dataSet.Columns.Add("BORC", typeof(string));
-                    dataSet.Columns.Add("TUTAR", typeof(string));
+                    tablo.Columns.Add("SIRA", typeof(string));
+                    tablo.Columns.Add("TCNO", typeof(string));
+                    tablo.Columns.Add("ADSOYAD", typeof(string));
+                    tablo.Columns.Add("CEPTELEFON", typeof(string));
+                    tablo.Columns.Add("POLICENO", typeof(string));
+                    tablo.Columns.Add("POLICESIRKET", typeof(string));
+                    tablo.Columns.Add("POLICEBASLANGICVEBITISI", typeof(string));
+                    tablo.Columns.Add("KONUTTIPI", typeof(string));
+                    tablo.Columns.Add("ADRESBILGILERI", typeof(string));
+                    tablo.Columns.Add("EKBILGILER", typeof(string));
+                    tablo.Columns.Add("NAKIT", typeof(string));
+                    tablo.Columns.Add("KKARTI", typeof(string));
+                    tablo.Columns.Add("BORC", typeof(string));
+                    tablo.Columns.Add("TUTAR", typeof(string));
 
-                    foreach (DataRow row in cc.Rows)
+                    foreach (DataRow row in liste.Rows)
                     {
-                        var row1 = dataSet.NewRow();
+                        var row1 = tablo.NewRow();
                         row1[0] = no.ToString();
                         row1[1] = row["tcno"].ToString();
                         row1[2] = row["ad"].ToString() + " " + row["soyad"].ToString();
@@ -288,14 +288,14 @@ namespace SigortaAcenta
                         row1[11] = row["odenenkredikarti"].ToString();
                         row1[12] = row["borc"].ToString();
                         row1[13] = row["policetoplam"].ToString();
-                        dataSet.Rows.Add(row1);
+                        tablo.Rows.Add(row1);
                         no++;
                         toplamNakit += Convert.ToDouble(row["odenennakit"], CultureInfo.InvariantCulture);
                         toplamKredi += Convert.ToDouble(row["odenenkredikarti"], CultureInfo.InvariantCulture);
                         toplamBorc += Convert.ToDouble(row["borc"], CultureInfo.InvariantCulture);
                         toplam += Convert.ToDouble(row["policetoplam"].ToString(), CultureInfo.InvariantCulture);
                     }
-                    var row2 = dataSet.NewRow();
+                    var row2 = tablo.NewRow();
                     row2[9] = "TOPLAM :";
                     row2[10] = toplamNakit > 0
                         ? toplamNakit.ToString("0.00", CultureInfo.InvariantCulture)
@@ -309,7 +309,7 @@ namespace SigortaAcenta
                     row2[13] = toplam > 0
                         ? toplam.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
-                    dataSet.Rows.Add(row2);
+                    tablo.Rows.Add(row2);
                 }
             }
             #endregion
@@ -327,24 +327,24 @@ namespace SigortaAcenta
                     double toplamBorc = 0.00;
                     var toplam = 0.00;
 
-                    dataSet.Columns.Add("SIRA", typeof(string));
-                    dataSet.Columns.Add("TCNO", typeof(string));
-                    dataSet.Columns.Add("ADSOYAD", typeof(string));
-                    dataSet.Columns.Add("CEPTELEFON", typeof(string));
-                    dataSet.Columns.Add("POLICENO", typeof(string));
-                    dataSet.Columns.Add("POLICESIRKET", typeof(string));
-                    dataSet.Columns.Add("POLICEBASLANGICVEBITISI", typeof(string));
-                    dataSet.Columns.Add("KONUTTIPI", typeof(string));
-                    dataSet.Columns.Add("ADRES", typeof(string));
-                    dataSet.Columns.Add("EKBILGILER", typeof(string));
-                    dataSet.Columns.Add("NAKIT", typeof(string));
-                    dataSet.Columns.Add("KKARTI", typeof(string));
-                    dataSet.Columns.Add("BORC", typeof(string));
-                    dataSet.Columns.Add("TUTAR", typeof(string));
+                    tablo.Columns.Add("SIRA", typeof(string));
+                    tablo.Columns.Add("TCNO", typeof(string));
+                    tablo.Columns.Add("ADSOYAD", typeof(string));
+                    tablo.Columns.Add("CEPTELEFON", typeof(string));
+                    tablo.Columns.Add("POLICENO", typeof(string));
+                    tablo.Columns.Add("POLICESIRKET", typeof(string));
+                    tablo.Columns.Add("POLICEBASLANGICVEBITISI", typeof(string));
+                    tablo.Columns.Add("KONUTTIPI", typeof(string));
+                    tablo.Columns.Add("ADRES", typeof(string));
+                    tablo.Columns.Add("EKBILGILER", typeof(string));
+                    tablo.Columns.Add("NAKIT", typeof(string));
+                    tablo.Columns.Add("KKARTI", typeof(string));
+                    tablo.Columns.Add("BORC", typeof(string));
+                    tablo.Columns.Add("TUTAR", typeof(string));
 
-                    foreach (DataRow row in cc.Rows)
+                    foreach (DataRow row in liste.Rows)
                     {
-                        var row1 = dataSet.NewRow();
+                        var row1 = tablo.NewRow();
                         row1[0] = no.ToString();
                         row1[1] = row["tcno"].ToString();
                         row1[2] = row["ad"].ToString() + " " + row["soyad"].ToString();
@@ -359,14 +359,14 @@ namespace SigortaAcenta
                         row1[11] = row["odenenkredikarti"].ToString();
                         row1[12] = row["borc"].ToString();
                         row1[13] = row["policetoplam"].ToString();
-                        dataSet.Rows.Add(row1);
+                        tablo.Rows.Add(row1);
                         no++;
                         toplamNakit += Convert.ToDouble(row["odenennakit"], CultureInfo.InvariantCulture);
                         toplamKredi += Convert.ToDouble(row["odenenkredikarti"], CultureInfo.InvariantCulture);
                         toplamBorc += Convert.ToDouble(row["borc"], CultureInfo.InvariantCulture);
                         toplam += Convert.ToDouble(row["policetoplam"].ToString(), CultureInfo.InvariantCulture);
                     }
-                    var row2 = dataSet.NewRow();
+                    var row2 = tablo.NewRow();
                     row2[9] = "TOPLAM :";
                     row2[10] = toplamNakit > 0
                         ? toplamNakit.ToString("0.00", CultureInfo.InvariantCulture)
@@ -380,7 +380,7 @@ namespace SigortaAcenta
                     row2[13] = toplam > 0
                         ? toplam.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
-                    dataSet.Rows.Add(row2);
+                    tablo.Rows.Add(row2);
                 }
             }
             #endregion
@@ -397,22 +397,22 @@ namespace SigortaAcenta
                     var toplamKredi = 0.00;
                     double toplamBorc = 0.00;
                     var toplam = 0.00;
-                    dataSet.Columns.Add("SIRA", typeof(string));
-                    dataSet.Columns.Add("TCNO", typeof(string));
-                    dataSet.Columns.Add("ADSOYAD", typeof(string));
-                    dataSet.Columns.Add("CEPTELEFON", typeof(string));
-                    dataSet.Columns.Add("SIGORTATIPI", typeof(string));
-                    dataSet.Columns.Add("POLICENO", typeof(string));
-                    dataSet.Columns.Add("POLICESIRKET", typeof(string));
-                    dataSet.Columns.Add("POLICEBASLANGICVEBITISI", typeof(string));
-                    dataSet.Columns.Add("NAKIT", typeof(string));
-                    dataSet.Columns.Add("KKARTI", typeof(string));
-                    dataSet.Columns.Add("BORC", typeof(string));
-                    dataSet.Columns.Add("TUTAR", typeof(string));
+                    tablo.Columns.Add("SIRA", typeof(string));
+                    tablo.Columns.Add("TCNO", typeof(string));
+                    tablo.Columns.Add("ADSOYAD", typeof(string));
+                    tablo.Columns.Add("CEPTELEFON", typeof(string));
+                    tablo.Columns.Add("SIGORTATIPI", typeof(string));
+                    tablo.Columns.Add("POLICENO", typeof(string));
+                    tablo.Columns.Add("POLICESIRKET", typeof(string));
+                    tablo.Columns.Add("POLICEBASLANGICVEBITISI", typeof(string));
+                    tablo.Columns.Add("NAKIT", typeof(string));
+                    tablo.Columns.Add("KKARTI", typeof(string));
+                    tablo.Columns.Add("BORC", typeof(string));
+                    tablo.Columns.Add("TUTAR", typeof(string));
 
-                    foreach (DataRow row in cc.Rows)
+                    foreach (DataRow row in liste.Rows)
                     {
-                        var row1 = dataSet.NewRow();
+                        var row1 = tablo.NewRow();
                         row1[0] = no.ToString();
                         row1[1] = row["tcno"].ToString();
                         row1[2] = row["ad"].ToString() + " " + row["soyad"].ToString();
@@ -425,14 +425,14 @@ namespace SigortaAcenta
                         row1[9] = row["odenenkredikarti"].ToString();
                         row1[10] = row["borc"].ToString();
                         row1[11] = row["tutar"].ToString();
-                        dataSet.Rows.Add(row1);
+                        tablo.Rows.Add(row1);
                         no++;
                         toplamNakit += Convert.ToDouble(row["odenennakit"], CultureInfo.InvariantCulture);
                         toplamKredi += Convert.ToDouble(row["odenenkredikarti"], CultureInfo.InvariantCulture);
                         toplamBorc += Convert.ToDouble(row["borc"], CultureInfo.InvariantCulture);
                         toplam += Convert.ToDouble(row["tutar"].ToString(), CultureInfo.InvariantCulture);
                     }
-                    var row2 = dataSet.NewRow();
+                    var row2 = tablo.NewRow();
                     row2[7] = "TOPLAM :";
                     row2[8] = toplamNakit > 0
                         ? toplamNakit.ToString("0.00", CultureInfo.InvariantCulture)
@@ -446,7 +446,7 @@ namespace SigortaAcenta
                     row2[11] = toplam > 0
                         ? toplam.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
-                    dataSet.Rows.Add(row2);
+                    tablo.Rows.Add(row2);
                 }
             }
             #endregion
@@ -464,21 +464,21 @@ namespace SigortaAcenta
                     double toplamBorc = 0.00;
                     var toplam = 0.00;
 
-                    dataSet.Columns.Add("SIRA", typeof(string));
-                    dataSet.Columns.Add("TCNO", typeof(string));
-                    dataSet.Columns.Add("ADSOYAD", typeof(string));
-                    dataSet.Columns.Add("CEPTELEFON", typeof(string));
-                    dataSet.Columns.Add("PLAKA", typeof(string));
-                    dataSet.Columns.Add("MARKAVEMODEL", typeof(string));
-                    dataSet.Columns.Add("MUABASLANGICVEBITISI", typeof(string));
-                    dataSet.Columns.Add("NAKIT", typeof(string));
-                    dataSet.Columns.Add("KKARTI", typeof(string));
-                    dataSet.Columns.Add("BORC", typeof(string));
-                    dataSet.Columns.Add("TUTAR", typeof(string));
+                    tablo.Columns.Add("SIRA", typeof(string));
+                    tablo.Columns.Add("TCNO", typeof(string));
+                    tablo.Columns.Add("ADSOYAD", typeof(string));
+                    tablo.Columns.Add("CEPTELEFON", typeof(string));
+                    tablo.Columns.Add("PLAKA", typeof(string));
+                    tablo.Columns.Add("MARKAVEMODEL", typeof(string));
+                    tablo.Columns.Add("MUABASLANGICVEBITISI", typeof(string));
+                    tablo.Columns.Add("NAKIT", typeof(string));
+                    tablo.Columns.Add("KKARTI", typeof(string));
+                    tablo.Columns.Add("BORC", typeof(string));
+                    tablo.Columns.Add("TUTAR", typeof(string));
 
-                    foreach (DataRow row in cc.Rows)
+                    foreach (DataRow row in liste.Rows)
                     {
-                        var row1 = dataSet.NewRow();
+                        var row1 = tablo.NewRow();
                         row1[0] = no.ToString();
                         row1[1] = row["tcno"].ToString();
                         row1[2] = row["ad"].ToString() + " " + row["soyad"].ToString();
@@ -492,14 +492,14 @@ namespace SigortaAcenta
                         row1[8] = row["odenenkredikarti"].ToString();
                         row1[9] = row["borc"].ToString();
                         row1[10] = row["tutar"].ToString();
-                        dataSet.Rows.Add(row1);
+                        tablo.Rows.Add(row1);
                         no++;
                         toplamNakit += Convert.ToDouble(row["odenennakit"], CultureInfo.InvariantCulture);
                         toplamKredi += Convert.ToDouble(row["odenenkredikarti"], CultureInfo.InvariantCulture);
                         toplamBorc += Convert.ToDouble(row["borc"], CultureInfo.InvariantCulture);
                         toplam += Convert.ToDouble(row["tutar"].ToString(), CultureInfo.InvariantCulture);
                     }
-                    var row2 = dataSet.NewRow();
+                    var row2 = tablo.NewRow();
                     row2[6] = "TOPLAM :";
                     row2[7] = toplamNakit > 0
                         ? toplamNakit.ToString("0.00", CultureInfo.InvariantCulture)
@@ -513,14 +513,14 @@ namespace SigortaAcenta
                     row2[10] = toplam > 0
                         ? toplam.ToString("0.00", CultureInfo.InvariantCulture)
                         : "0.00";
-                    dataSet.Rows.Add(row2);
+                    tablo.Rows.Add(row2);
                 }
             }
             #endregion
             // The file is written to the current user's desktop as sheet name + random number +
             // "-" + short date + ".xls". The date part is the Turkish short date (d.MM.yyyy) in any
             // culture, so it never holds a slash.
-            ExportToExcel(dataSet, Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\" + sayfaadi + sayi + "-" + DateTime.Now.ToString("d.MM.yyyy") + ".xls");
+            ExportToExcel(tablo, Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\" + sayfaadi + sayi + "-" + DateTime.Now.ToString("d.MM.yyyy") + ".xls");
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace SigortaAcenta
         /// Premium, cash and card boxes share one ValueChanged handler; paid and debt boxes stay
         /// disabled.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeKaskoDaskKonutSayfalari()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(formana));
             this.groupBox1.Name = "groupBox1";

@@ -6,7 +6,7 @@ namespace SigortaAcenta
 
     public partial class formana : Form
 	{
-		private void InitializeComponentPart3()
+		private void InitializeKonutBireyselTrafikSayfalari()
 		{
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(formana));
             pnmusterikonut.Controls.Add(konutmusteriad);

@@ -87,8 +87,8 @@ namespace SigortaAcenta
 
                     if (!kulvar)
                     {
-                        var storeddados = islem.d_dtable("http://sigorta.agency-server.example/komut.php", out hata, qry, kullanici, "SIFREYIDEGISTIRINIZ", bayino);
-                        if (islem.ilksatir(storeddados, "gdata") == "OK")
+                        var cevap = islem.d_dtable("http://sigorta.agency-server.example/komut.php", out hata, qry, kullanici, "SIFREYIDEGISTIRINIZ", bayino);
+                        if (islem.ilksatir(cevap, "gdata") == "OK")
                         {
                             MessageBox.Show("Yen Kullanıcınız eklendi.\nŞimdi Yönetim haklarını ve Şifresini değiştirin ve Aktif edin.", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             kullanicilariiste();
@@ -124,8 +124,8 @@ namespace SigortaAcenta
                     {
                         var kullanici = DT_kullanicilar.Rows[seciliid]["kullaniciadi"].ToString();
                         var id = DT_kullanicilar.Rows[seciliid]["id"].ToString();
-                        var imgUrlString = "http://sigorta.agency-server.example/adminsifre.php?id=" + id + "&bayino=" + bayino + "&kulad=" + Uri.EscapeDataString(kullanici) + "&sifre=" + Uri.EscapeDataString(sifresi.Text);
-                        HttpWebRequest request = (HttpWebRequest)WebRequest.Create(imgUrlString);
+                        var adres = "http://sigorta.agency-server.example/adminsifre.php?id=" + id + "&bayino=" + bayino + "&kulad=" + Uri.EscapeDataString(kullanici) + "&sifre=" + Uri.EscapeDataString(sifresi.Text);
+                        HttpWebRequest request = (HttpWebRequest)WebRequest.Create(adres);
                         request.Method = "GET";
                         string sonuc;
                         using (WebResponse wr = request.GetResponse())
@@ -153,9 +153,9 @@ namespace SigortaAcenta
                         string qry = "Update tbl_giris set sifre=@p0, ymusteriekle=@p1,ysmsgonder=@p2,yyacentabilgidegis=@p3, yek1=@p4,ykasko=@p5,ydask=@p6,ytrafik=@p7,ybireysel=@p8,ykonut=@p9,ykullaniciekle=@p10,adsoyad=@p11,mailadresi=@p12,aktif=@p13,duzenle=@p16,ymuayene=@p17 where id=@p14 and bayino=@p15";
                         var degerler = new object[] { sifresi.Text, islem.kontrolver(ymusteriekle.Checked), islem.kontrolver(ysmsgonder.Checked), islem.kontrolver(yacentabilgidegis.Checked), islem.kontrolver(yek1.Checked), islem.kontrolver(ykasko.Checked), islem.kontrolver(ydask.Checked), islem.kontrolver(ytrafik.Checked), islem.kontrolver(ybireysel.Checked), islem.kontrolver(ykonut.Checked), islem.kontrolver(ykullaniciekle.Checked), isim.Text, mailadresi.Text, islem.kontrolver(kull_aktif.Checked), DT_kullanicilar.Rows[seciliid]["id"].ToString(), bayino, islem.kontrolver(duz1.Checked), islem.kontrolver(ymuayene.Checked) };
                         string hata;
-                        var storeddados = islem.d_dtable("http://sigorta.agency-server.example/komut.php", out hata, qry, degerler);
+                        var cevap = islem.d_dtable("http://sigorta.agency-server.example/komut.php", out hata, qry, degerler);
 
-                        if (islem.ilksatir(storeddados, "gdata") == "OK")
+                        if (islem.ilksatir(cevap, "gdata") == "OK")
                         {
                             MessageBox.Show(k_adi.Text + " Güncellendi", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             kullanicilariiste();
@@ -183,8 +183,8 @@ namespace SigortaAcenta
                 if (MessageBox.Show(k_adi.Text + " Kullanıcıyı silmeyi onaylıyormusunuz?", "Silme Onayı", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     string hata;
-                    var storeddados = islem.d_dtable("http://sigorta.agency-server.example/komut.php", out hata, qry, DT_kullanicilar.Rows[seciliid]["id"].ToString(), bayino);
-                    if (islem.ilksatir(storeddados, "gdata") == "OK")
+                    var cevap = islem.d_dtable("http://sigorta.agency-server.example/komut.php", out hata, qry, DT_kullanicilar.Rows[seciliid]["id"].ToString(), bayino);
+                    if (islem.ilksatir(cevap, "gdata") == "OK")
                     {
                         MessageBox.Show(k_adi.Text + " Silindi", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         kullanicilariiste();
@@ -207,12 +207,12 @@ namespace SigortaAcenta
             String pass = DT_kullanicilar.Rows[0]["sifre"].ToString();
             String kno = bayino;
             string orginator = DT_bayi.Rows[0]["orginator"].ToString();
-            var Mesaj_bakiye = DT_bayi.Rows[0]["baslangic"].ToString();
+            var mesajSablonu = DT_bayi.Rows[0]["baslangic"].ToString();
             if (orginator != "")
             {
                 String Data = "", Dmesaj = "";
                 Data += "data=<sms><kno>" + kno + "</kno><kulad>" + SecurityElement.Escape(login) + "</kulad> <sifre>" + SecurityElement.Escape(pass) + "</sifre> <gonderen>" + SecurityElement.Escape(orginator) + "</gonderen> <telmesajlar> ";
-                StringBuilder sb = new StringBuilder(Mesaj_bakiye);
+                StringBuilder sb = new StringBuilder(mesajSablonu);
                 sb.Replace("|musteriad|", _MusteriAd).Replace("|acenta|", _acenta).Replace("|sigortatur|", _sigortaTur).Replace("|tutar|", _tutar);
                 var numara = telefon.Replace("(", "").Replace(")", "").Replace("-", "").Replace(" ", "");
                 Data += string.Format("<telmesaj><tel>{0}</tel><mesaj>{1}</mesaj></telmesaj>", numara, SecurityElement.Escape(islem.MesajDuzenleyici(sb.ToString())));
@@ -433,13 +433,13 @@ namespace SigortaAcenta
                 StringBuilder sb = new StringBuilder(islem.ilksatir(DT_bayi, "teklif"));
                 sb.Replace("|musteriad|", listemusteriler.Rows[e.RowIndex].Cells[0].Value.ToString());
                 sb.Replace("|sigortatur|", listemusteriler.Rows[e.RowIndex].Cells[1].Value.ToString());
-                String[] tarihtarihbol = null;
+                String[] tarihParcalari = null;
                 if (listemusteriler.Rows[e.RowIndex].Cells[3].Value.ToString() != "YOK")
                 {
-                    tarihtarihbol = listemusteriler.Rows[e.RowIndex].Cells[3].Value.ToString().Split('.');
-                    DateTime yillistesisonu = new DateTime(Convert.ToInt32(tarihtarihbol[2]), Convert.ToInt32(tarihtarihbol[1]), Convert.ToInt32(tarihtarihbol[0]));
-                    DateTime betikzamani = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                    TimeSpan fark = yillistesisonu - betikzamani;
+                    tarihParcalari = listemusteriler.Rows[e.RowIndex].Cells[3].Value.ToString().Split('.');
+                    DateTime bitisTarihi = new DateTime(Convert.ToInt32(tarihParcalari[2]), Convert.ToInt32(tarihParcalari[1]), Convert.ToInt32(tarihParcalari[0]));
+                    DateTime bugun = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
+                    TimeSpan fark = bitisTarihi - bugun;
                     sb.Replace("|gun|", fark.TotalDays.ToString() != "0" ? fark.TotalDays.ToString() : "");
                 }
                 else { sb.Replace("|gun|", "YOK"); }
@@ -460,8 +460,8 @@ namespace SigortaAcenta
         {
             String login = DT_kullanicilar.Rows[0]["kullaniciadi"].ToString();
             String pass = DT_kullanicilar.Rows[0]["sifre"].ToString();
-            var imgUrlString = "http://www.agency-server.example/sigorta/smsicincekici.php?bayino=" + bayino + "&kullaniciadi=" + Uri.EscapeDataString(login) + "&sifre=" + Uri.EscapeDataString(pass) + "&gun=" + Gun;
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(imgUrlString);
+            var adres = "http://www.agency-server.example/sigorta/smsicincekici.php?bayino=" + bayino + "&kullaniciadi=" + Uri.EscapeDataString(login) + "&sifre=" + Uri.EscapeDataString(pass) + "&gun=" + Gun;
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(adres);
             request.Method = "GET";
             string output;
             using (WebResponse wr = request.GetResponse())

@@ -2,7 +2,7 @@ namespace SigortaAcenta {
     using System;
 
     public partial class formana : System.Windows.Forms.Form {
-        private void InitializeComponentPart6() {
+        private void InitializeListeMuayeneIstekSayfalari() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(formana));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -33,41 +33,41 @@ namespace SigortaAcenta
                         if (btnorjikaydet.Text == "Ekle")
                         {
 
-                            string GID = "<orginator><kullanici>" + SecurityElement.Escape(kadi) + "</kullanici><sifre>" + SecurityElement.Escape(sfre) + "</sifre>" +
+                            string xml = "<orginator><kullanici>" + SecurityElement.Escape(kadi) + "</kullanici><sifre>" + SecurityElement.Escape(sfre) + "</sifre>" +
                               "<bayikodu>" + bayino + "</bayikodu>" +
                               "<islem>ekle</islem>" +
                               "<yeniad>" + SecurityElement.Escape(txorjinatorAdi.Text) + "</yeniad>" +
                               "<yeniaciklama>" + SecurityElement.Escape(rtbOrjAciklama.Text) + "</yeniaciklama></orginator>";
 
-                            islem.Post2("http://sms.example/panel/orjinatorapi.php", GID);
+                            islem.Post2("http://sms.example/panel/orjinatorapi.php", xml);
                         }
                         else
                         {
                             if (btnorjikaydet.Text == "Güncelle")
                             {
-                                string GID = "<orginator><kullanici>" + SecurityElement.Escape(kadi) + "</kullanici><sifre>" + SecurityElement.Escape(sfre) + "</sifre>" +
+                                string xml = "<orginator><kullanici>" + SecurityElement.Escape(kadi) + "</kullanici><sifre>" + SecurityElement.Escape(sfre) + "</sifre>" +
                                    "<bayikodu>" + bayino + "</bayikodu>" +
                                    "<islem>duzelt</islem>" +
                                    "<islemno>" + dgvOrjinator[0, dgvOrjinator.CurrentCell.RowIndex].Value.ToString() + "</islemno>" +
                                    "<yeniad>" + SecurityElement.Escape(txorjinatorAdi.Text) + "</yeniad>" +
                                    "<yeniaciklama>" + SecurityElement.Escape(rtbOrjAciklama.Text) + "</yeniaciklama></orginator>";
 
-                                islem.Post2("http://sms.example/panel/orjinatorapi.php", GID);
+                                islem.Post2("http://sms.example/panel/orjinatorapi.php", xml);
 
                             }
                             else
                             {
                                 if (btnorjikaydet.Text == "Sil")
                                 {
-                                    bool toplamsayi = dgvOrjinator.Rows.Count == 1;
-                                    string GID = "<orginator><kullanici>" + SecurityElement.Escape(kadi) + "</kullanici><sifre>" + SecurityElement.Escape(sfre) + "</sifre>" +
+                                    bool sonOrjinatorMu = dgvOrjinator.Rows.Count == 1;
+                                    string xml = "<orginator><kullanici>" + SecurityElement.Escape(kadi) + "</kullanici><sifre>" + SecurityElement.Escape(sfre) + "</sifre>" +
                                       "<bayikodu>" + bayino + "</bayikodu>" +
                                       "<islem>sil</islem>" +
                                       "<islemno>" + dgvOrjinator[0, dgvOrjinator.CurrentCell.RowIndex].Value.ToString() + "</islemno></orginator>";
 
-                                    islem.Post2("http://sms.example/panel/orjinatorapi.php", GID);
+                                    islem.Post2("http://sms.example/panel/orjinatorapi.php", xml);
 
-                                    if (toplamsayi)
+                                    if (sonOrjinatorMu)
                                     {
                                         string sql = "UPDATE tbl_bayi SET orginator=@p0 where id=@p1 and bayino=@p2;";
                                         islem.KomutCalistimi("http://sigorta.example/komut.php", sql, "", islem.ilksatir(DT_bayi, "id"), bayino);
@@ -153,22 +153,22 @@ namespace SigortaAcenta
                 {
                     dgvOrjinator.Rows.Add(r["id"], r["ad"], r["durum"]);
                 }
-                string x = "YOK";
+                string onaylilar = "YOK";
                 foreach (DataRow r in DT.Rows)
                 {
                     if (r["durum"].ToString() == "Onayli")
                     {
-                        x = x + "," + r["ad"].ToString();
+                        onaylilar = onaylilar + "," + r["ad"].ToString();
                     }
                 }
 
-                string[] sss = x.Replace("YOK,", "").Split(',');
-                if (sss[0] != "YOK")
+                string[] onayliOrjinatorler = onaylilar.Replace("YOK,", "").Split(',');
+                if (onayliOrjinatorler[0] != "YOK")
                 {
                     cmbVarsayilanOrjinator.Items.Clear();
                     orginator2.Items.Clear();
-                    cmbVarsayilanOrjinator.Items.AddRange(sss);
-                    orginator2.Items.AddRange(sss);
+                    cmbVarsayilanOrjinator.Items.AddRange(onayliOrjinatorler);
+                    orginator2.Items.AddRange(onayliOrjinatorler);
 
                     UyariOrjinatorEkleme.Visible = false;
                     linkorjinatorlerigetir.Visible = false;
@@ -189,7 +189,7 @@ namespace SigortaAcenta
                     
                     string uyarikosulu = "";
                     string databaseorj = islem.ilksatir(DT_bayi, "orginator");
-                    foreach (string s in sss)
+                    foreach (string s in onayliOrjinatorler)
                     {
                         uyarikosulu = uyarikosulu + (s == databaseorj ? "+" : "");
                     }
@@ -197,11 +197,11 @@ namespace SigortaAcenta
                     cmbVarsayilanOrjinator.Text = databaseorj;
                     orginator2.Text = databaseorj;
 
-                    if (sss.Length > 0 && uyarikosulu == "" &&
+                    if (onayliOrjinatorler.Length > 0 && uyarikosulu == "" &&
                         dgvOrjinator.Rows[0].Cells[2].Value.ToString() == "Onayli")
                     {
                         string sql = "UPDATE tbl_bayi SET orginator=@p0 where id=@p1 and bayino=@p2;";
-                        islem.KomutCalistimi("http://sigorta.example/komut.php", sql, sss[0], islem.ilksatir(DT_bayi, "id"), bayino);
+                        islem.KomutCalistimi("http://sigorta.example/komut.php", sql, onayliOrjinatorler[0], islem.ilksatir(DT_bayi, "id"), bayino);
                         bayibilgilericek(true);
                         MessageBox.Show("Varsayılan Orjinatör Kayıtı Yapılmıştır.", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }

@@ -8,7 +8,7 @@ namespace SigortaAcenta
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializePencere()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(formana));
             this.pictureBox1.Size = new System.Drawing.Size(24, 25);
@@ -71,8 +71,8 @@ namespace SigortaAcenta
             // 
             // workerBaslangic
             // 
-            this.workerBaslangic.DoWork += new System.ComponentModel.DoWorkEventHandler(this.workerBireysel_DoWork);
-            this.workerBaslangic.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.workerBireysel_RunWorkerCompleted);
+            this.workerBaslangic.DoWork += new System.ComponentModel.DoWorkEventHandler(this.workerBaslangic_DoWork);
+            this.workerBaslangic.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.workerBaslangic_RunWorkerCompleted);
             // 
             // workerVerileriCek
             // 

@@ -205,13 +205,13 @@ namespace SigortaAcenta
             html = html.Replace("</head>", "");
             html = html.Replace("<br>", "æ").Trim();
 
-            string[] text = html.Split('æ');
-            if (text.Length < 10)
+            string[] satirlar = html.Split('æ');
+            if (satirlar.Length < 10)
             {
                 MessageBox.Show("Bakiye Bilgisi Alınamadı", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            string konturuncesi = text[9].Split('=')[1].Replace("TL", "");
+            string konturuncesi = satirlar[9].Split('=')[1].Replace("TL", "");
             tkalankontur2.Text = konturuncesi+" TL";
             acentabilgi_kalankontur.Text = tkalankontur2.Text;
 
@@ -255,7 +255,7 @@ namespace SigortaAcenta
                if (System.Windows.Forms.MessageBox.Show("İstek Gönderirsin mi?", "Doğrulama ekranı", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                {
 
-                   DataTable silTable;
+                   DataTable cevap;
                    string hataBilgisi;
                    if (islem.Netvarmi())
                    {
@@ -264,8 +264,8 @@ namespace SigortaAcenta
                        {
                            hataBilgisi = "";
                            string sorgu = "INSERT INTO tbl_istek (bayino, konu, istek_mesaj) VALUES ( @p0, @p1, @p2)";
-                           silTable = islem.d_dtable("http://sigorta.oztekyazilim.example/komut.php", out hataBilgisi, sorgu, bayino, cmbIstekKonusu.Text, txtIstekMesaji.Text);
-                           if (islem.ilksatir(silTable, "gdata") == "OK")
+                           cevap = islem.d_dtable("http://sigorta.oztekyazilim.example/komut.php", out hataBilgisi, sorgu, bayino, cmbIstekKonusu.Text, txtIstekMesaji.Text);
+                           if (islem.ilksatir(cevap, "gdata") == "OK")
                            {
                                EpostaGonder();
                                MessageBox.Show("Başarılı Şekilde Gönderildi", "Başarılı", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -217,13 +217,13 @@ namespace SigortaAcenta
             string requestUriString = "http://www.novasoft.example/sigorta/ayarlar.php?kulad=YOUR_USER&sifre=YOUR_PASSWORD";
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(requestUriString);
             request.Method = "GET";
-            string str2;
+            string cevap;
             using (WebResponse response = request.GetResponse())
             using (StreamReader responseReader = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding("iso-8859-9")))
             {
-                str2 = responseReader.ReadToEnd();
+                cevap = responseReader.ReadToEnd();
             }
-            StringReader reader = new StringReader(str2);
+            StringReader reader = new StringReader(cevap);
             DataSet set = new DataSet();
             DataTable table = new DataTable();
             XmlReaderSettings settings = new XmlReaderSettings();
