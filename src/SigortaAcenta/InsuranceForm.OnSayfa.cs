@@ -28,8 +28,8 @@ namespace SigortaAcenta
             // Minimum–Maximum range, so widening or narrowing those ranges changes which saved
             // settings still load. The horizontal offset belongs to numericUpDown2 and the
             // vertical one to numericUpDown1, so keep the pairing when editing.
-            numericUpDown2.Value = (decimal)Properties.Settings.Default.x_bosluk;
-            numericUpDown1.Value = (decimal)Properties.Settings.Default.y_bosluk;
+            numericUpDown2.Value = Properties.Settings.Default.x_bosluk;
+            numericUpDown1.Value = Properties.Settings.Default.y_bosluk;
 
             // Convert.ToInt16 rounds a fractional decimal to the nearest even integer: 2.5 becomes
             // 2 and 3.5 becomes 4. It throws OverflowException outside −32768..32767. The offsets

@@ -119,7 +119,7 @@ namespace SigortaAcenta
             mtbCepTelTekSms.Text = "";
             rtbNumaralar.Clear();
 
-            tabSms.SelectedIndex = 0;
+            tabSms.SelectedTab = tekKisiyeSms;
             listemusteriler.ClearSelection();
 
             muayenePlaka.Clear();
@@ -700,10 +700,8 @@ namespace SigortaAcenta
         private void formana_Paint(object sender, PaintEventArgs e)
         {
             int bunaGore = 40;
-            SizeF sizee;
             string textInfo = "ÖZTEK | Sigorta Acenta Kontrol V  " + islem.versiyonver() + "\n" + unvan_acenta.Text + " / " + kullaniciadsoyad;
             Font textfont = new Font(FontFamily.GenericSansSerif, 3, System.Drawing.FontStyle.Bold, GraphicsUnit.Millimeter);
-            sizee = e.Graphics.MeasureString(textInfo, textfont);
             int X = 0 + bunaGore + 10, Y = 15;
             e.Graphics.DrawString(textInfo, textfont, Brushes.White, X, Y);
             textfont.Dispose();

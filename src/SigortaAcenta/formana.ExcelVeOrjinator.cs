@@ -37,11 +37,10 @@ namespace SigortaAcenta
             // creating a file.
             var tablo = new DataTable();
             string sayfaadi = "";
-            DataTable liste = new DataTable();
             // The rows come from the grid's current data source, so the export holds exactly what
             // the grid shows. The DT_ tables below are only checked for being non-empty. The cast
             // fails if the grid is bound to something other than a DataTable.
-            liste = (DataTable)(this.dg_detay.DataSource);
+            DataTable liste = (DataTable)this.dg_detay.DataSource;
             var rnd = new Random();
             // A number from 1 to 4999 goes into the file name so that several exports of the same
             // list on the same day usually get different names.
@@ -631,7 +630,7 @@ namespace SigortaAcenta
         /// </summary>
         private void orginatorTal_Click(object sender, EventArgs e)
         {
-            tabSms.SelectedIndex = 6;
+            tabSms.SelectedTab = orjinator;
             dgvOrjinator.ClearSelection();
             btnorjinatorGuncelle.Enabled = false;
             btnorjinatorSil.Enabled = false;

@@ -471,7 +471,7 @@ namespace SigortaAcenta
             }
             var reader = new StringReader(output);
             DataSet ds = new DataSet();
-            DataTable MusterininSigortaSonData = new DataTable();
+            DataTable MusterininSigortaSonData;
             ds.ReadXml(XmlReader.Create(reader, new XmlReaderSettings { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null }));
             if (ds.Tables.Count > 0)
             {

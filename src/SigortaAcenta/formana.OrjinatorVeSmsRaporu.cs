@@ -137,7 +137,7 @@ namespace SigortaAcenta
         {
             string orjCevap = islem.Post("http://sms.example/panel/orjinatorapi.php", "<orginator><kullanici>" + SecurityElement.Escape(DT_kullanicilar.Rows[0]["kullaniciadi"].ToString()) + "</kullanici><sifre>" + SecurityElement.Escape(DT_kullanicilar.Rows[0]["sifre"].ToString()) + "</sifre> <bayikodu>" + bayino + "</bayikodu><islem>liste</islem> <islemno>3</islemno> <yeniad>Deneme Kisi</yeniad> <yeniaciklama>deneme</yeniaciklama> </orginator>");
             DataSet DS = new DataSet();
-            DataTable DT = new DataTable();
+            DataTable DT;
             DS.ReadXml(new StringReader(orjCevap));
 
             if (DS.Tables.Count > 0)
@@ -301,20 +301,20 @@ namespace SigortaAcenta
         }
         private string WebBrowseraGonderBugun()
         {
-            return wbSmsRapor.DocumentText = islem.xmlpost("" +
+            return wbSmsRapor.DocumentText = islem.xmlpost(
                   "http://sms.example/panel/smsraporprogsigorta.php?data=" + bayino + ":,:" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["kullaniciadi"].ToString()) + ":,:" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["sifre"].ToString()));
 
         }
         private string WebBrowseraGonderDun()
         {
-            return wbSmsRapor.DocumentText = islem.xmlpost("" +
+            return wbSmsRapor.DocumentText = islem.xmlpost(
                   "http://sms.example/panel/smsraporprogsigorta.php?data=" + bayino + ":,:" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["kullaniciadi"].ToString()) + ":,:" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["sifre"].ToString()) + "&zaman=dun");
 
         }
 
         private string WebBrowseraGonderBuAy()
         {
-            return wbSmsRapor.DocumentText = islem.xmlpost("" +
+            return wbSmsRapor.DocumentText = islem.xmlpost(
                   "http://sms.example/panel/smsraporprogsigorta.php?data=" + bayino + ":,:" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["kullaniciadi"].ToString()) + ":,:" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["sifre"].ToString()) + "&zaman=buay");
 
         }

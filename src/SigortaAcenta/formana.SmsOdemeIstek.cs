@@ -22,9 +22,6 @@ namespace SigortaAcenta
             string cevapmesaj;
             if (orginator2.SelectedIndex >= 0)
             {            
-                mesaj = "";
-                
-
                  mesaj = "data=<sms><kno>" + kullanici_kodu_sms + "</kno><kulad>" + SecurityElement.Escape(kullanici_adi_sms) + "</kulad> <sifre>" + SecurityElement.Escape(kullanici_sifre) + "</sifre> <gonderen>" + SecurityElement.Escape(orginator2.Text) + "</gonderen> <telmesajlar> ";
                  mesaj = mesaj + string.Format("<telmesaj><tel>{0}</tel><mesaj>{1}</mesaj></telmesaj>", mtbCepTelTekSms.Text.Replace("(", "").Replace(")", "").Replace("-", "").Replace(" ", ""), SecurityElement.Escape(islem.MesajDuzenleyici(mesajTekSms.Text)));
                  mesaj = mesaj + "</telmesajlar> ";
@@ -80,9 +77,6 @@ namespace SigortaAcenta
             if (orginator2.SelectedIndex >= 0)
             {
                 labelTelefonlariKontrolEt_Click(e, e);
-                mesaj = "";
-
-
                 mesaj = "data=<sms><kno>" + kullanici_kodu_sms + "</kno><kulad>" + SecurityElement.Escape(kullanici_adi_sms) + "</kulad> <sifre>" + SecurityElement.Escape(kullanici_sifre) + "</sifre> <gonderen>" + SecurityElement.Escape(orginator2.Text) + "</gonderen> <telmesajlar> ";
                 string metin=  SecurityElement.Escape(islem.MesajDuzenleyici(mesajTopluSms.Text));              
                 string[] numaralar = rtbNumaralar.Text.Split("\n".ToCharArray());
@@ -200,7 +194,7 @@ namespace SigortaAcenta
             string html;
             data = islem.Post("http://www.ozteksms.example/panel/kullanicibilgi.php?kul_ad=" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["kullaniciadi"].ToString()) + "&sifre=" + Uri.EscapeDataString(DT_kullanicilar.Rows[0]["sifre"].ToString()),"");
 
-            html = data.ToString().Replace("<head>", "");
+            html = data.Replace("<head>", "");
             html = html.Replace("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=iso-8859-9\" />", "");
             html = html.Replace("</head>", "");
             html = html.Replace("<br>", "æ").Trim();
@@ -235,7 +229,7 @@ namespace SigortaAcenta
             string mesajbaslik = "ZENVATEC SİGORTA İSTEK - " + cmbIstekKonusu.Text +"  -  " + bayino;
             string mesaj = txtIstekMesaji.Text;
             string parametreler = kullaniciadi + ":,:" + sifre + ":,:" + mesaj + ":,:" + epostaadres + ":,:" + konu + ":,:" + mesajbaslik;
-            string data = islem.Post2("http://www.ozteksms.example/sifremi_unuttum_mail.php", parametreler);
+            islem.Post2("http://www.ozteksms.example/sifremi_unuttum_mail.php", parametreler);
            
         }
 
@@ -518,13 +512,9 @@ namespace SigortaAcenta
                 sonsgun = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month).ToString("d2");
             }
 
-            string kullanciadi = this.bayino;
-            string kullaniciistem = this.kullaniciadi;
-            string kullanicisifre = this.sifre;
-
             string _token = islem == 3 ? "" : token;
 
-            sigortaRapor srapor = new sigortaRapor(kullanciadi, kullaniciistem, kullanicisifre, _token,
+            sigortaRapor srapor = new sigortaRapor(bayino, kullaniciadi, sifre, _token,
                     islem != 3 ? dtpRaporBaslangicTarih.Value.ToString("yyyy-MM-dd") : DateTime.Now.Year.ToString() + "-" + DateTime.Now.Month.ToString("d2") + "-" + ilkgun,
                     islem != 3 ? dtpRaporBitisTarih.Value.ToString("yyyy-MM-dd") : DateTime.Now.Year.ToString() + "-" + DateTime.Now.Month.ToString("d2") + "-" + sonsgun,
                     islem);
@@ -534,12 +524,12 @@ namespace SigortaAcenta
         private void smsTek_Click(object sender, EventArgs e)
         {
             mesajTekSms.Clear();
-            tabSms.SelectedIndex = 0;
+            tabSms.SelectedTab = tekKisiyeSms;
         }
 
         private void smsCok_Click(object sender, EventArgs e)
         {
-            tabSms.SelectedIndex = 1;
+            tabSms.SelectedTab = topluSms;
         }
 
         private void smsmusteriye_Click(object sender, EventArgs e)
@@ -549,22 +539,19 @@ namespace SigortaAcenta
             chkTumMusterileriSec.Checked = false;
             tooltip1.SetToolTip(chkTumMusterileriSec, !hepsiSecildimi ? "Müşterileri Seç" : "Seçimi İptal Et");
             label1.Visible = false;
-            tabSms.SelectedIndex = 2;
+            tabSms.SelectedTab = musteriyeSms;
         }
 
         public void webbrowsergit(string url, WebBrowser wb)
         {
-            string gidilecek = url;
-
             string kullanici_adi = DT_kullanicilar.Rows[0]["kullaniciadi"].ToString();
             string kullanici_sifre = DT_kullanicilar.Rows[0]["sifre"].ToString();
             string kullanici_kodu_sms = bayino;
 
-            byte[] postDataBytes = null;
             string data = "data=" + kullanici_kodu_sms + ":,:" + kullanici_adi + ":,:" + kullanici_sifre;
-            postDataBytes = Encoding.UTF8.GetBytes(data);
+            byte[] postDataBytes = Encoding.UTF8.GetBytes(data);
             string strPostData = "Content-Type: application/x-www-form-urlencoded" + Environment.NewLine;
-            wb.Navigate(gidilecek, "", postDataBytes, strPostData);
+            wb.Navigate(url, "", postDataBytes, strPostData);
         }
 
         private void krediode_Click(object sender, EventArgs e)
@@ -572,7 +559,7 @@ namespace SigortaAcenta
             try
             {
                 webbrowsergit("http://www.ozteksms.example/panel/odemeprog.php", wbKredikartiileode);
-                tabSms.SelectedIndex = 3;
+                tabSms.SelectedTab = kredikartiileode;
             }
             catch (Exception hata)
             {
@@ -586,7 +573,7 @@ namespace SigortaAcenta
             try
             {
                 webbrowsergit("http://www.ozteksms.example/panel/odemebildirapi.php", wbhavalebildirimi);
-                tabSms.SelectedIndex = 4;
+                tabSms.SelectedTab = havalebildirimi;
             }
             catch (Exception hata)
             {
@@ -600,7 +587,7 @@ namespace SigortaAcenta
             try
             {
                 webbrowsergit("http://www.ozteksms.example/panel/odemeraporapi.php", wbodemelerim);
-                tabSms.SelectedIndex = 5;
+                tabSms.SelectedTab = odemelerimt;
             }
             catch (Exception hata)
             {

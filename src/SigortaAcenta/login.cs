@@ -14,7 +14,7 @@ namespace SigortaAcenta
     public class login : Form
     {
         private ortakislem islem = new ortakislem(Application.StartupPath);
-        private Size buyuk = new Size(0x126, 420);
+        private Size buyuk = new Size(294, 420);
         private Button btnlogin;
         private bool ReklamVarmi = false;
         private bool GuncellemeVarmi = false;
@@ -175,14 +175,14 @@ namespace SigortaAcenta
                     else
                     {
                         this.timer1.Enabled = true;
-                        base.Width = 0x124;
+                        base.Width = 292;
                         this.GuncellemeKontrol();
                     }
                 }
                 else
                 {
                     this.timer1.Enabled = true;
-                    base.Width = 0x124;
+                    base.Width = 292;
                     this.ReklamVarmi = false;
                     this.GuncellemeVarmi = false;
                 }
@@ -190,7 +190,7 @@ namespace SigortaAcenta
             catch
             {
                 this.timer1.Enabled = true;
-                base.Width = 0x124;
+                base.Width = 292;
                 this.ReklamVarmi = false;
                 this.GuncellemeVarmi = false;
             }
@@ -204,7 +204,7 @@ namespace SigortaAcenta
                 if (MessageBox.Show("Programın Güncel Sürümü Mevcut.\nGüncelleme yapmazsanız bazı şeyler çalışmayabilir.\nİndirmek İstiyor musunuz?", "Güncelleme Var", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     AdresAc(this.UpdateUrl);
-                    System.Threading.Thread.Sleep(0x3e8);
+                    System.Threading.Thread.Sleep(1000);
                     MessageBox.Show("Lütfen indirilen dosyadan programı kurunuz", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     Application.Exit();
                     Application.ExitThread();
@@ -225,7 +225,7 @@ namespace SigortaAcenta
             }
             StringReader reader = new StringReader(cevap);
             DataSet set = new DataSet();
-            DataTable table = new DataTable();
+            DataTable table;
             XmlReaderSettings settings = new XmlReaderSettings();
             settings.DtdProcessing = DtdProcessing.Prohibit;
             settings.XmlResolver = null;
@@ -288,7 +288,7 @@ namespace SigortaAcenta
 
         private void pictureBox2_Click(object sender, EventArgs e)
         {
-            base.Width = 0x124;
+            base.Width = 292;
             this.CenterToScreen();
         }
 
@@ -329,146 +329,146 @@ namespace SigortaAcenta
             ((System.ComponentModel.ISupportInitialize)this.pbReklam).BeginInit();
             ((System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
             base.SuspendLayout();
-            this.kno.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
-            this.kno.Location = new Point(130, 0x69);
+            this.kno.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
+            this.kno.Location = new Point(130, 105);
             this.kno.Name = "kno";
-            this.kno.Size = new Size(0x8d, 0x1d);
+            this.kno.Size = new Size(141, 29);
             this.kno.TabIndex = 0;
             this.kno.KeyPress += new KeyPressEventHandler(this.kno_KeyPress);
-            this.kull.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
-            this.kull.Location = new Point(130, 0x89);
+            this.kull.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
+            this.kull.Location = new Point(130, 137);
             this.kull.Name = "kull";
-            this.kull.Size = new Size(0x8d, 0x1d);
+            this.kull.Size = new Size(141, 29);
             this.kull.TabIndex = 1;
             this.kull.KeyPress += new KeyPressEventHandler(this.kno_KeyPress);
-            this.sifr.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
-            this.sifr.Location = new Point(130, 0xa9);
+            this.sifr.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
+            this.sifr.Location = new Point(130, 169);
             this.sifr.Name = "sifr";
             this.sifr.PasswordChar = '*';
-            this.sifr.Size = new Size(0x8d, 0x1d);
+            this.sifr.Size = new Size(141, 29);
             this.sifr.TabIndex = 2;
             this.sifr.KeyPress += new KeyPressEventHandler(this.kno_KeyPress);
             this.label1.AutoSize = true;
-            this.label1.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
-            this.label1.Location = new Point(0x13, 0x6d);
+            this.label1.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 162);
+            this.label1.Location = new Point(19, 109);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x69, 0x10);
+            this.label1.Size = new Size(105, 16);
             this.label1.TabIndex = 5;
             this.label1.Text = "Kullanıcı Kodu";
             this.label2.AutoSize = true;
-            this.label2.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
-            this.label2.Location = new Point(0x13, 0x8d);
+            this.label2.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 162);
+            this.label2.Location = new Point(19, 141);
             this.label2.Name = "label2";
-            this.label2.Size = new Size(0x5d, 0x10);
+            this.label2.Size = new Size(93, 16);
             this.label2.TabIndex = 6;
             this.label2.Text = "Kullanıcı Adı";
             this.label3.AutoSize = true;
-            this.label3.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
-            this.label3.Location = new Point(0x13, 0xad);
+            this.label3.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 162);
+            this.label3.Location = new Point(19, 173);
             this.label3.Name = "label3";
-            this.label3.Size = new Size(0x28, 0x10);
+            this.label3.Size = new Size(40, 16);
             this.label3.TabIndex = 7;
             this.label3.Text = "Şifre";
-            this.label4.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
-            this.label4.Location = new Point(0x12, 70);
+            this.label4.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 162);
+            this.label4.Location = new Point(18, 70);
             this.label4.Name = "label4";
-            this.label4.Size = new Size(0x116, 0x18);
+            this.label4.Size = new Size(278, 24);
             this.label4.TabIndex = 10;
             this.label4.Text = "SİGORTA ACENTA PROG V.";
             this.hatirla.AutoSize = true;
-            this.hatirla.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
-            this.hatirla.Location = new Point(0x2f, 0x109);
+            this.hatirla.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 162);
+            this.hatirla.Location = new Point(47, 265);
             this.hatirla.Name = "hatirla";
-            this.hatirla.Size = new Size(0xc1, 20);
+            this.hatirla.Size = new Size(193, 20);
             this.hatirla.TabIndex = 13;
             this.hatirla.Text = "Üyelik bilgilerimi Hatırla";
             this.hatirla.UseVisualStyleBackColor = true;
             this.label5.AutoSize = true;
-            this.label5.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.label5.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.label5.ForeColor = Color.DarkRed;
-            this.label5.Location = new Point(100, 0x16);
+            this.label5.Location = new Point(100, 22);
             this.label5.Name = "label5";
-            this.label5.Size = new Size(0x4f, 0x18);
-            this.label5.TabIndex = 0x10;
+            this.label5.Size = new Size(79, 24);
+            this.label5.TabIndex = 16;
             this.label5.Text = "NOVA";
             this.label6.AutoSize = true;
-            this.label6.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.label6.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.label6.ForeColor = Color.Black;
-            this.label6.Location = new Point(0xb1, 0x16);
+            this.label6.Location = new Point(177, 22);
             this.label6.Name = "label6";
-            this.label6.Size = new Size(0x58, 0x18);
-            this.label6.TabIndex = 0x11;
+            this.label6.Size = new Size(88, 24);
+            this.label6.TabIndex = 17;
             this.label6.Text = "YAZILIM";
             this.shapeContainer1.Location = new Point(0, 0);
             this.shapeContainer1.Margin = new Padding(0);
             this.shapeContainer1.Name = "shapeContainer1";
             this.shapeContainer1.Shapes.AddRange(new Shape[] { this.lineShape1 });
-            this.shapeContainer1.Size = new Size(0x2ea, 0x14d);
-            this.shapeContainer1.TabIndex = 0x13;
+            this.shapeContainer1.Size = new Size(746, 333);
+            this.shapeContainer1.TabIndex = 19;
             this.shapeContainer1.TabStop = false;
             this.lineShape1.Name = "lineShape1";
-            this.lineShape1.X1 = 0x13b;
-            this.lineShape1.X2 = 0x13b;
+            this.lineShape1.X1 = 315;
+            this.lineShape1.X2 = 315;
             this.lineShape1.Y1 = 0;
-            this.lineShape1.Y2 = 0x14f;
+            this.lineShape1.Y2 = 335;
             this.label7.AutoSize = true;
-            this.label7.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.label7.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.label7.ForeColor = Color.Black;
-            this.label7.Location = new Point(0x1e5, 7);
+            this.label7.Location = new Point(485, 7);
             this.label7.Name = "label7";
-            this.label7.Size = new Size(0x5d, 0x18);
+            this.label7.Size = new Size(93, 24);
             this.label7.TabIndex = 20;
             this.label7.Text = "REKLAM";
-            this.timer1.Interval = 0x19;
+            this.timer1.Interval = 25;
             this.timer1.Tick += new EventHandler(this.timer1_Tick);
             this.pictureBox2.Cursor = Cursors.Hand;
             this.pictureBox2.Image = SigortaAcenta.Properties.Resources._1369238966_navigate_left;
             this.pictureBox2.Location = new Point(710, 3);
             this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Size = new Size(0x21, 0x1c);
+            this.pictureBox2.Size = new Size(33, 28);
             this.pictureBox2.SizeMode = PictureBoxSizeMode.StretchImage;
-            this.pictureBox2.TabIndex = 0x15;
+            this.pictureBox2.TabIndex = 21;
             this.pictureBox2.TabStop = false;
             this.pictureBox2.Click += new EventHandler(this.pictureBox2_Click);
             this.pbReklam.Cursor = Cursors.Hand;
-            this.pbReklam.Location = new Point(320, 0x22);
+            this.pbReklam.Location = new Point(320, 34);
             this.pbReklam.Name = "pbReklam";
-            this.pbReklam.Size = new Size(0x1a7, 270);
+            this.pbReklam.Size = new Size(423, 270);
             this.pbReklam.SizeMode = PictureBoxSizeMode.StretchImage;
-            this.pbReklam.TabIndex = 0x12;
+            this.pbReklam.TabIndex = 18;
             this.pbReklam.TabStop = false;
-            this.sifremiunuttum.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.sifremiunuttum.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.sifremiunuttum.Image = SigortaAcenta.Properties.Resources._1352467384_Car_key;
-            this.sifremiunuttum.Location = new Point(0x8f, 0x126);
+            this.sifremiunuttum.Location = new Point(143, 294);
             this.sifremiunuttum.Name = "sifremiunuttum";
-            this.sifremiunuttum.Size = new Size(0x90, 0x20);
+            this.sifremiunuttum.Size = new Size(144, 32);
             this.sifremiunuttum.TabIndex = 12;
             this.sifremiunuttum.Text = "Şifremi Unuttum";
             this.sifremiunuttum.TextImageRelation = TextImageRelation.ImageBeforeText;
             this.sifremiunuttum.UseVisualStyleBackColor = true;
             this.sifremiunuttum.Click += new EventHandler(this.sifremiunuttum_Click);
             this.pictureBox1.Image = SigortaAcenta.Properties.Resources.ozteklogo;
-            this.pictureBox1.Location = new Point(0x16, 2);
+            this.pictureBox1.Location = new Point(22, 2);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new Size(0x44, 0x3f);
+            this.pictureBox1.Size = new Size(68, 63);
             this.pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
             this.pictureBox1.TabIndex = 8;
             this.pictureBox1.TabStop = false;
-            this.uyeol.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.uyeol.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.uyeol.Image = SigortaAcenta.Properties.Resources._1352467459_preferences_desktop_user_password;
-            this.uyeol.Location = new Point(0, 0x126);
+            this.uyeol.Location = new Point(0, 294);
             this.uyeol.Name = "uyeol";
-            this.uyeol.Size = new Size(0x90, 0x20);
+            this.uyeol.Size = new Size(144, 32);
             this.uyeol.TabIndex = 11;
             this.uyeol.Text = "Üye Ol";
             this.uyeol.TextImageRelation = TextImageRelation.ImageBeforeText;
             this.uyeol.UseVisualStyleBackColor = true;
             this.uyeol.Click += new EventHandler(this.uyeol_Click);
-            this.btnlogin.Font = new Font("Microsoft Sans Serif", 11.25f, FontStyle.Bold, GraphicsUnit.Point, 0xa2);
+            this.btnlogin.Font = new Font("Microsoft Sans Serif", 11.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.btnlogin.Image = ((Image)manager.GetObject("btnlogin.Image"));
-            this.btnlogin.Location = new Point(0x4f, 0xce);
+            this.btnlogin.Location = new Point(79, 206);
             this.btnlogin.Name = "btnlogin";
-            this.btnlogin.Size = new Size(0x81, 0x2b);
+            this.btnlogin.Size = new Size(129, 43);
             this.btnlogin.TabIndex = 3;
             this.btnlogin.Text = "Giriş";
             this.btnlogin.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -476,7 +476,7 @@ namespace SigortaAcenta
             this.btnlogin.Click += new EventHandler(this.btnlogin_Click);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x2ea, 0x14d);
+            base.ClientSize = new Size(746, 333);
             base.Controls.Add(this.pictureBox2);
             base.Controls.Add(this.label7);
             base.Controls.Add(this.pbReklam);
