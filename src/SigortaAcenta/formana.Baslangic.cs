@@ -648,7 +648,7 @@ namespace SigortaAcenta
             }
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void formana_Load(object sender, EventArgs e)
         {
             try
             {

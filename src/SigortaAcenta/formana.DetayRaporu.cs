@@ -35,8 +35,8 @@ namespace SigortaAcenta
                     // The customer report receives the row's "id" as a string along with bayino,
                     // kullaniciadi and sifre. It is shown modeless, so this handler returns right
                     // away and the user may open several at once.
-                    musteriRapor a = new musteriRapor(bayino, kullaniciadi, sifre, dg_detay["id", dg_detay.CurrentCell.RowIndex].Value.ToString());
-                    a.Show();
+                    musteriRapor musteriPenceresi = new musteriRapor(bayino, kullaniciadi, sifre, dg_detay["id", dg_detay.CurrentCell.RowIndex].Value.ToString());
+                    musteriPenceresi.Show();
                 }
 
 

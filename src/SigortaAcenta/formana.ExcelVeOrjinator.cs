@@ -624,7 +624,7 @@ namespace SigortaAcenta
         #region orginatortakipprogram
 
         /// <summary>
-        /// Opens the originator tab, index 6 of tabSms. The selection is cleared and update/delete
+        /// Opens the originator tab of tabSms. The selection is cleared and update/delete
         /// are disabled, so neither can act on a row the user has not chosen. The edit panel stays
         /// hidden until add, update or delete is pressed.
         /// </summary>

@@ -322,10 +322,10 @@ namespace SigortaAcenta
                 // Verilere is set before the child form opens. The form receives this instance,
                 // the agency number and the "musteriekle" mode.
                 Verilere = true;
-                yenimusteri cliens = new yenimusteri(this);
-                cliens.bayikod = bayino;
-                cliens.token = "musteriekle";
-                cliens.Show();
+                yenimusteri musteriFormu = new yenimusteri(this);
+                musteriFormu.bayikod = bayino;
+                musteriFormu.token = "musteriekle";
+                musteriFormu.Show();
             }
         }
 

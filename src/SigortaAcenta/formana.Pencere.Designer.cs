@@ -137,7 +137,7 @@ namespace SigortaAcenta
             this.Name = "formana";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Form1";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.formana_Load);
             this.Paint += new System.Windows.Forms.PaintEventHandler(this.formana_Paint);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.formana_MouseDown);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.formana_MouseMove);

@@ -543,11 +543,11 @@ namespace SigortaAcenta
                 {
                     Verilere = true;
                     MusteriBilgileriniAl();
-                    yenimusteri cliens = new yenimusteri(this);
-                    cliens.bayikod = bayino;
-                    cliens.token = "musteriduzenle";
-                    cliens.musteriId = Hucre("id");
-                    cliens.Show();
+                    yenimusteri musteriFormu = new yenimusteri(this);
+                    musteriFormu.bayikod = bayino;
+                    musteriFormu.token = "musteriduzenle";
+                    musteriFormu.musteriId = Hucre("id");
+                    musteriFormu.Show();
                     return;
                 }
 
