@@ -175,14 +175,14 @@ namespace SigortaAcenta
                     else
                     {
                         this.timer1.Enabled = true;
-                        base.Width = 292;
+                        this.Width = 292;
                         this.GuncellemeKontrol();
                     }
                 }
                 else
                 {
                     this.timer1.Enabled = true;
-                    base.Width = 292;
+                    this.Width = 292;
                     this.ReklamVarmi = false;
                     this.GuncellemeVarmi = false;
                 }
@@ -190,11 +190,11 @@ namespace SigortaAcenta
             catch
             {
                 this.timer1.Enabled = true;
-                base.Width = 292;
+                this.Width = 292;
                 this.ReklamVarmi = false;
                 this.GuncellemeVarmi = false;
             }
-            base.Opacity = 100.0;
+            this.Opacity = 100.0;
         }
 
         private void GuncellemeKontrol()
@@ -288,7 +288,7 @@ namespace SigortaAcenta
 
         private void pictureBox2_Click(object sender, EventArgs e)
         {
-            base.Width = 292;
+            this.Width = 292;
             this.CenterToScreen();
         }
 
@@ -328,7 +328,7 @@ namespace SigortaAcenta
             ((System.ComponentModel.ISupportInitialize)this.pictureBox2).BeginInit();
             ((System.ComponentModel.ISupportInitialize)this.pbReklam).BeginInit();
             ((System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.kno.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
             this.kno.Location = new Point(130, 105);
             this.kno.Name = "kno";
@@ -474,40 +474,40 @@ namespace SigortaAcenta
             this.btnlogin.TextImageRelation = TextImageRelation.ImageBeforeText;
             this.btnlogin.UseVisualStyleBackColor = true;
             this.btnlogin.Click += new EventHandler(this.btnlogin_Click);
-            base.AutoScaleDimensions = new SizeF(6f, 13f);
-            base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(746, 333);
-            base.Controls.Add(this.pictureBox2);
-            base.Controls.Add(this.label7);
-            base.Controls.Add(this.pbReklam);
-            base.Controls.Add(this.label6);
-            base.Controls.Add(this.label5);
-            base.Controls.Add(this.hatirla);
-            base.Controls.Add(this.label3);
-            base.Controls.Add(this.sifremiunuttum);
-            base.Controls.Add(this.label2);
-            base.Controls.Add(this.label4);
-            base.Controls.Add(this.pictureBox1);
-            base.Controls.Add(this.uyeol);
-            base.Controls.Add(this.label1);
-            base.Controls.Add(this.sifr);
-            base.Controls.Add(this.btnlogin);
-            base.Controls.Add(this.kull);
-            base.Controls.Add(this.kno);
-            base.Controls.Add(this.shapeContainer1);
-            base.FormBorderStyle = FormBorderStyle.FixedSingle;
-            base.Icon = ((Icon)manager.GetObject("$this.Icon"));
-            base.MaximizeBox = false;
-            base.MinimizeBox = false;
-            base.Name = "login";
-            base.Opacity = 0.0;
-            base.StartPosition = FormStartPosition.CenterScreen;
-            base.Load += new EventHandler(this.login_Load);
+            this.AutoScaleDimensions = new SizeF(6f, 13f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(746, 333);
+            this.Controls.Add(this.pictureBox2);
+            this.Controls.Add(this.label7);
+            this.Controls.Add(this.pbReklam);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.hatirla);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.sifremiunuttum);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.uyeol);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.sifr);
+            this.Controls.Add(this.btnlogin);
+            this.Controls.Add(this.kull);
+            this.Controls.Add(this.kno);
+            this.Controls.Add(this.shapeContainer1);
+            this.FormBorderStyle = FormBorderStyle.FixedSingle;
+            this.Icon = ((Icon)manager.GetObject("$this.Icon"));
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "login";
+            this.Opacity = 0.0;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Load += new EventHandler(this.login_Load);
             ((System.ComponentModel.ISupportInitialize)this.pictureBox2).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.pbReklam).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.pictureBox1).EndInit();
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }
