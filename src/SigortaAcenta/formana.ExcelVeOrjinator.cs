@@ -542,7 +542,7 @@ namespace SigortaAcenta
 
                 // A new workbook has one active sheet, and everything below writes into that
                 // sheet.
-                Microsoft.Office.Interop.Excel._Worksheet excelWorksheet = ExcelApp.ActiveSheet;
+                _Worksheet excelWorksheet = ExcelApp.ActiveSheet;
 
                 for (int i = 0; i < Tbl.Columns.Count; i++)
                 {
